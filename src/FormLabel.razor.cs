@@ -1,0 +1,27 @@
+using Microsoft.AspNetCore.Components;
+
+namespace Jalbetia.UI.Components;
+
+/// <summary>
+/// Standalone label. For must match the id of the control it names, and a null For omits the
+/// attribute.
+/// </summary>
+public class FormLabel : ComponentBase
+{
+	#pragma warning disable 1998
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	{
+		__builder.OpenElement(0, "label");
+        __builder.AddAttribute(1, "class", "b-form-label " + Class);
+        __builder.AddAttribute(2, "for", For);
+        __builder.AddContent(3, ChildContent);
+        __builder.CloseElement();
+	}
+	#pragma warning restore 1998
+	[Parameter] [EditorRequired] public RenderFragment ChildContent { get; set; }
+
+	[Parameter] public string Class { get; set; }
+
+	[Parameter] public string For { get; set; }
+
+}

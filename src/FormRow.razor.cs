@@ -1,0 +1,24 @@
+using Microsoft.AspNetCore.Components;
+
+namespace Jalbetia.UI.Components;
+
+/// <summary>
+/// Div classed b-form-row plus Class. ChildContent is optional, so an empty row renders with no
+/// content.
+/// </summary>
+public class FormRow : ComponentBase
+{
+	#pragma warning disable 1998
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	{
+		__builder.OpenElement(0, "div");
+        __builder.AddAttribute(1, "class", "b-form-row " + Class);
+        __builder.AddContent(2, ChildContent);
+        __builder.CloseElement();
+	}
+	#pragma warning restore 1998
+	[Parameter] public RenderFragment ChildContent { get; set; }
+
+	[Parameter] public string? Class { get; set; }
+
+}

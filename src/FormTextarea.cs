@@ -1,0 +1,181 @@
+using Jalbetia.UI.Shared;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Forms;
+using Microsoft.AspNetCore.Components.Web;
+using Microsoft.JSInterop;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Reflection;
+
+namespace Jalbetia.UI.Components
+{
+	/// <summary>
+	/// Multi-line text box bound to a string field, with the same required-label rule as
+	/// FormSelect. Only the outer label layout is offered.
+	/// </summary>
+	public class FormTextarea: InputBase<string>
+	{
+		[Parameter]
+		public string Class { get; set; }
+
+		[Parameter]
+		public bool? Disabled { get; set; }
+
+		[Parameter]
+		public string Id { get; set; }
+
+		[Parameter]
+		public string Label { get; set; }
+		[Parameter]
+		public bool? Required { get; set; } = false;
+		bool IsRequired = false;
+
+		[Parameter]
+		public string Min { get; set; }
+
+		[Parameter]
+		public string Max { get; set; }
+
+		[Parameter]
+		public string MinLength { get; set; }
+
+		[Parameter]
+		public string MaxLength { get; set; }
+
+		[Parameter]
+		public string Name { get; set; }
+
+		[Parameter]
+		public string Placeholder { get; set; }
+
+		[Parameter]
+		public bool? ReadOnly { get; set; }
+
+		[Parameter]
+		public string Rows { get; set; }
+
+		[Parameter]
+		public Sizes? Size { get; set; }
+
+		[Parameter]
+		public string Style { get; set; }
+
+		[Parameter]
+		public EventCallback<ChangeEventArgs> OnInput { get; set; }
+
+		[Parameter]
+		public EventCallback<FocusEventArgs> OnBlur { get; set; }
+
+		[Parameter]
+		public EventCallback<FocusEventArgs> OnFocus { get; set; }
+
+		private string IsRequiredCssClass() => IsRequired ? "is-required" : null;
+
+		/// <summary>
+		/// Two branches with separate sequence numbers. Keep each number unique and constant so the
+		/// diff stays stable.
+		/// </summary>
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_FormTextarea)
+		{
+			if (!string.IsNullOrWhiteSpace(Label))
+			{
+
+				// Wrapping the textarea in the label ties the text to it without needing Id.
+				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(0, "label");
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(1, "class", "b-form-label-outer");
+				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(2, "span");
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(3, "class", "b-form-label " + IsRequiredCssClass());
+				__builder_Jalbetia_UI_Components_FormTextarea.AddContent(4, Label);
+				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
+				__builder_Jalbetia_UI_Components_FormTextarea.AddMarkupContent(5, "\r\n\t");
+				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(6, "textarea");
+				// CssClass adds the EditContext validation state after the caller's Class.
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(7, "class", "b-form-control " + Class + " " + CssClass);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(8, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(9, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(10, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(11, "id", Id);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(12, "disabled", Disabled);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(13, "minlength", MinLength);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(14, "maxlength", MaxLength);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(15, "name", Name);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(16, "placeholder", Placeholder);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(17, "readonly", ReadOnly);
+				// Rows is passed as text. When it is null the attribute is left out and the
+				// browser default applies.
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(18, "rows", Rows);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(19, "style", Style);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(20, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				// Writes CurrentValue directly, which raises ValueChanged and notifies the
+				// EditContext. SetUpdatesAttributeName keeps the DOM value in step.
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(21, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				__builder_Jalbetia_UI_Components_FormTextarea.SetUpdatesAttributeName("value");
+				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
+				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
+
+			}
+			else
+			{
+				/// Without label
+				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(22, "textarea");
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(23, "class", "b-form-control " + Class + " " + CssClass);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(24, "id", Id);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(25, "disabled", Disabled);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(26, "minlength", MinLength);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(27, "maxlength", MaxLength);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(28, "name", Name);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(29, "placeholder", Placeholder);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(30, "readonly", ReadOnly);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(31, "rows", Rows);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(32, "style", Style);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(33, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(34, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				__builder_Jalbetia_UI_Components_FormTextarea.SetUpdatesAttributeName("value");
+				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
+
+			}
+		}
+
+		#region Construct
+
+		/// <summary>
+		/// Runs once. IsRequired is set only when the bound property is found on the model type and
+		/// carries RequiredAttribute.
+		/// </summary>
+		protected override void OnInitialized()
+		{
+			Type? model = EditContext.Model?.GetType();
+			// A missing model, or a field name that is not a public property of the model type,
+			// leaves IsRequired false.
+			PropertyInfo? field = model?.GetProperty(FieldIdentifier.FieldName);
+
+			RequiredAttribute? required = (RequiredAttribute?)field?.GetCustomAttributes(typeof(RequiredAttribute), false).SingleOrDefault();
+
+			if (required != null)
+				IsRequired = true;
+
+			base.OnInitialized();
+		}
+
+		#endregion
+
+		#region Form FormTextarea
+
+		/// <summary>
+		/// Accepts any string unchanged, null included, and never reports a parse error.
+		/// </summary>
+		protected override Boolean TryParseValueFromString(string value, out string result, out string validationErrorMessage)
+		{
+			/// Set textarea result
+			result = value;
+
+			/// Set nothing for error message
+			validationErrorMessage = null;
+
+			return true;
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,52 @@
+using Microsoft.AspNetCore.Components;
+using Jalbetia.UI.Shared;
+
+namespace Jalbetia.UI.Components
+{
+	/// <summary>
+	/// An empty div whose spinner comes from its classes alone. It is always marked is-visible, so
+	/// hide it by not rendering it.
+	/// </summary>
+	public class Loading : ComponentBase
+	{
+		private static class CssClass
+		{
+			public static string LoadingComp = "b-loading is-visible";
+			public static string Center = "b-loading-center";
+			public static string SizeFormat = "b-loading-{0}";
+		}
+		[Parameter]
+		public string Class { get; set; }
+
+		[Parameter]
+		public bool? Center { get; set; }
+
+		[Parameter]
+		public Sizes? Size { get; set; }
+
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_Loading)
+		{
+			__builder_Jalbetia_UI_Components_Loading.OpenElement(0, "div");
+			__builder_Jalbetia_UI_Components_Loading.AddAttribute(1, "class", ClassNames());
+			__builder_Jalbetia_UI_Components_Loading.CloseElement();
+		}
+
+
+
+		private string ClassNames()
+		{
+			var classNames = CssClass.LoadingComp;
+			/// Check center
+			if (Center == true)
+			{
+				classNames += " center";
+			}
+			if (Size.HasValue) {
+				// Uses the Sizes member name as written, so the class follows its casing.
+				classNames += $" b-loading-{Size}";
+			}
+			if (Class != null) classNames += " " + Class;
+			return classNames;
+		}
+	}
+}

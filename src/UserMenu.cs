@@ -1,0 +1,146 @@
+using Jalbetia.UI.Components.Icons;
+using Jalbetia.UI.Shared;
+using Microsoft.AspNetCore.Components;
+using System;
+
+namespace Jalbetia.UI.Components;
+
+/// <summary>
+/// A send-icon link followed by an account dropdown. The toggle shows avatar, name and membership
+/// badge, and the menu holds profile and logout items.
+/// </summary>
+public class UserMenu : ComponentBase
+{
+    [Parameter, EditorRequired]
+    public string ProfileImage { get; set; }
+    
+    [Parameter, EditorRequired]
+    public string FullName { get; set; }
+    
+    [Parameter, EditorRequired]
+    public string Membership { get; set; }
+
+    [Parameter]
+    public string ProfileUrl { get; set; } = Constants.ProfileUrl;
+    
+    [Parameter]
+    public string LogoutUrl { get; set; } = Constants.LogoutUrl;
+    
+    [Parameter]
+    public string WinByReferralLink { get; set; } = "https://portal.vendor.example/winbyreferral";
+    
+    [Parameter]
+    public string? Class { get; set; }
+
+    [Parameter]
+    public Themes? Theme { get; set; }
+
+    /// <summary>
+    /// The theme comes before Class here, and unlike UniversalMenu it uses the bare member name.
+    /// For example, Theme dark with Class "x" gives "b-user-menu-toggle dark x".
+    /// </summary>
+    private string DropdownToggleClass()
+    {
+        var classes = "b-user-menu-toggle";
+
+        if(Theme is not null)
+        {
+            classes = $"{classes} {Theme}";
+        }
+        
+        if(Class is not null)
+        {
+            classes = $"{classes} {Class}";
+        }
+
+        return classes;
+    }
+
+	/// <summary>
+	/// Null and empty both fall back to the placeholder image. A whitespace-only value is passed
+	/// through unchanged.
+	/// </summary>
+	private string GetProfileImageOrDefault(string profileImage)
+	{
+		if (profileImage is not null && profileImage != "")
+			return profileImage;
+        else
+			return "https://assets.vendor.example/global/images/icon-no-photo.jpg";
+	}
+
+	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+    {
+        __builder.OpenElement(0, "a");
+        // The default link opens in a new tab. Each parameter can be overridden by the host page.
+        __builder.AddAttribute(1, "href", WinByReferralLink);
+        __builder.AddAttribute(2, "target", "_blank");
+        __builder.OpenComponent<Jalbetia.UI.Components.Icons.IconSend>(3);
+        __builder.AddAttribute(4, "Size", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Jalbetia.UI.Shared.IconSizes?>(IconSizes.xl));
+        __builder.AddAttribute(5, "Variant", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Jalbetia.UI.Shared.Variants?>(Jalbetia.UI.Shared.Variants.light));
+        __builder.CloseComponent();
+        __builder.CloseElement();
+        __builder.AddMarkupContent(6, "\r\n\r\n");
+        // The dropdown is anchored at bottom-right of its toggle.
+        __builder.OpenComponent<Jalbetia.UI.Components.Dropdown>(7);
+        __builder.AddAttribute(8, "Placement", "bottom-right");
+        __builder.AddAttribute(9, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+            __builder2.OpenComponent<Jalbetia.UI.Components.DropdownToggle>(10);
+            __builder2.AddAttribute(11, "Class", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(DropdownToggleClass()));
+            __builder2.AddAttribute(12, "Title", "Account");
+            __builder2.AddAttribute(13, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
+                __builder3.OpenComponent<Jalbetia.UI.Components.Avatar>(14);
+                __builder3.AddAttribute(15, "Src", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(GetProfileImageOrDefault(ProfileImage)));
+                __builder3.AddAttribute(16, "Size", "sm");
+                __builder3.AddAttribute(17, "Class", "b-user-menu-avatar");
+                __builder3.CloseComponent();
+                // The name span and the badge are skipped only when their value is null. An empty
+                // string still renders an empty span or a badge with an empty Level.
+                if (FullName is not null)
+                {
+                    __builder3.OpenElement(18, "span");
+                    __builder3.AddAttribute(19, "class", "b-user-menu-name");
+                    __builder3.AddContent(20, FullName);
+                    __builder3.CloseElement();
+                }
+                if (Membership is not null)
+                {
+                    __builder3.OpenComponent<Jalbetia.UI.Components.BadgeMembership>(21);
+                    __builder3.AddAttribute(22, "Level", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(Membership));
+                    __builder3.AddAttribute(23, "Class", "b-user-men-badge");
+                    __builder3.CloseComponent();
+                }
+            }));
+            __builder2.CloseComponent();
+            __builder2.AddMarkupContent(24, "\r\n\t");
+            __builder2.OpenComponent<Jalbetia.UI.Components.DropdownContent>(25);
+            __builder2.AddAttribute(26, "Class", "b-user-menu-dropdown-content");
+            __builder2.AddAttribute(27, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
+                __builder3.OpenComponent<Jalbetia.UI.Components.DropdownMenu>(28);
+                __builder3.AddAttribute(29, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
+                    __builder4.OpenComponent<Jalbetia.UI.Components.DropdownMenuItem>(30);
+                    __builder4.AddAttribute(31, "Href", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(ProfileUrl));
+                    // The profile opens in a new tab, while logout below navigates in the current
+                    // tab.
+                    __builder4.AddAttribute(32, "Target", "_blank");
+                    __builder4.AddAttribute(33, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
+                        __builder5.AddContent(34, "View Profile");
+                    }));
+                    __builder4.CloseComponent();
+                    __builder4.AddMarkupContent(35, "\r\n\t\t\t");
+                    __builder4.OpenComponent<Jalbetia.UI.Components.DropdownRule>(36);
+                    __builder4.CloseComponent();
+                    __builder4.AddMarkupContent(37, "\r\n\t\t\t");
+                    __builder4.OpenComponent<Jalbetia.UI.Components.DropdownMenuItem>(38);
+                    __builder4.AddAttribute(39, "Href", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(LogoutUrl));
+                    __builder4.AddAttribute(40, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
+                        __builder5.AddContent(41, "Log out");
+                    }));
+                    __builder4.CloseComponent();
+                }));
+                __builder3.CloseComponent();
+            }));
+            __builder2.CloseComponent();
+        }));
+        __builder.CloseComponent();
+    }
+}
