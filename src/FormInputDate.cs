@@ -114,6 +114,11 @@ public class FormInputDate<[DynamicallyAccessedMembers(DynamicallyAccessedMember
         }
     }
     /// <inheritdoc />
+    protected override string? FormatValueAsString(TValue? value)
+        // All four supported types are IFormattable. The input shows the value in the format its
+        // type expects, such as "2026-12-14" for a date; null shows as empty.
+        => value is IFormattable formattable ? formattable.ToString(_format, CultureInfo.InvariantCulture) : string.Empty;
+    /// <inheritdoc />
     protected override bool TryParseValueFromString(string? value, [MaybeNullWhen(false)] out TValue result, [NotNullWhen(false)] out string? validationErrorMessage)
     {
         // Invariant culture matches the fixed, culture-free formats used for these input types.
