@@ -92,10 +92,11 @@ public class Dropdown : ComponentBase, IAsyncDisposable
             if (JS != null)
             {
                 // Floating UI core is imported before the DOM module, and the dropdown module
-                // comes last. Only the dropdown module's reference is kept.
-                _ = await JS.InvokeAsync<IJSObjectReference>("import",
-                    Constants.ScriptFloatingUICore);
-                _ = await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUIDom);
+                // comes last. Only the dropdown module's reference is kept; the others are
+                // released at once, and their scripts stay loaded.
+                await (await JS.InvokeAsync<IJSObjectReference>("import",
+                    Constants.ScriptFloatingUICore)).DisposeAsync();
+                await (await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUIDom)).DisposeAsync();
                 var task = JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptDropdown);
                 DropdownJS = await task;
             }
@@ -112,6 +113,8 @@ public class Dropdown : ComponentBase, IAsyncDisposable
 
     async ValueTask IAsyncDisposable.DisposeAsync()
     {
+        // The framework calls only this disposal, so it releases the .NET reference too.
+        Dispose();
         // Any failure while releasing the module is ignored, so disposal never throws.
         try
         {

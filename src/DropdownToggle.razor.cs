@@ -89,7 +89,7 @@ public class DropdownToggle : ComponentBase
 	{
 		if (Variant != null || Outlined != null || Size != null)
 		{
-			var mod = Outlined == null ? $"{Variant}" : $"outline-{Variant}";
+			var mod = Outlined != true ? $"{Variant}" : $"outline-{Variant}";
 			return $"b-button {mod} {(Round == true ? "round" : "")} {Size} {Class}";
 		}
 

@@ -37,7 +37,7 @@ public class FormCheck : InputBase<bool>
         // The new value goes straight to CurrentValue, which notifies the EditContext of the
         // change.
         __builder.AddAttribute(14, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => this.CurrentValue = __value, this.CurrentValue));
-        __builder.SetUpdatesAttributeName("value");
+        __builder.SetUpdatesAttributeName("checked");
         __builder.CloseElement();
         __builder.AddMarkupContent(15, "\r\n\t");
         __builder.OpenElement(16, "span");

@@ -83,7 +83,7 @@ namespace Jalbetia.UI.Components
 		/// Returns null rather than a class name, so a label that is not required gets
 		/// "b-form-label " with a trailing space.
 		/// </summary>
-		private string IsRequiredCssClass() => IsRequired ? "is-required" : null;
+		private string IsRequiredCssClass() => IsRequired || Required == true ? "is-required" : null;
 
 		/// <summary>
 		/// Exactly one of the three branches renders, chosen by Label and FloatingLabel. Each

@@ -70,7 +70,7 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public EventCallback<FocusEventArgs> OnFocus { get; set; }
 
-		private string IsRequiredCssClass() => IsRequired ? "is-required" : null;
+		private string IsRequiredCssClass() => IsRequired || Required == true ? "is-required" : null;
 
 		/// <summary>
 		/// Two branches with separate sequence numbers. Keep each number unique and constant so the
@@ -120,6 +120,9 @@ namespace Jalbetia.UI.Components
 				/// Without label
 				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(22, "textarea");
 				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(23, "class", "b-form-control " + Class + " " + CssClass);
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(35, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(36, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(37, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
 				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(24, "id", Id);
 				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(25, "disabled", Disabled);
 				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(26, "minlength", MinLength);

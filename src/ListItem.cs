@@ -39,7 +39,7 @@ namespace Jalbetia.UI.Components
 		private string ClassNames()
 		{
 			string classNames = CssClass.ListItem;
-			if (As == Types.NavLink || As == Types.Button) classNames += " " + CssClass.ListItemAction;
+			if (As == Types.NavLink || As.ToLower() == Types.Button.ToLower()) classNames += " " + CssClass.ListItemAction;
 			/// Add additional class
 			if (Class != null) classNames += " " + Class;
 

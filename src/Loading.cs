@@ -39,7 +39,7 @@ namespace Jalbetia.UI.Components
 			/// Check center
 			if (Center == true)
 			{
-				classNames += " center";
+				classNames += " " + CssClass.Center;
 			}
 			if (Size.HasValue) {
 				// Uses the Sizes member name as written, so the class follows its casing.

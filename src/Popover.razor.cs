@@ -104,9 +104,9 @@ namespace Jalbetia.UI.Components
                 if (JS is not null)
                 {
                     // Imported in this order, core then dom, before the popover module. Their
-                    // returned references are not kept.
-                    await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUICore);
-                    await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUIDom);
+                    // returned references are released at once; the scripts stay loaded.
+                    await (await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUICore)).DisposeAsync();
+                    await (await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUIDom)).DisposeAsync();
                     PopoverJs = await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptPopover);
                 }
             }
@@ -124,6 +124,8 @@ namespace Jalbetia.UI.Components
         /// </summary>
         async ValueTask IAsyncDisposable.DisposeAsync()
         {
+            // The framework calls only this disposal, so it releases the .NET reference too.
+            Dispose();
             try
             {
                 if (PopoverJs is not null)

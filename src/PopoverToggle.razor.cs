@@ -75,9 +75,9 @@ namespace Jalbetia.UI.Components
         }
 
         /// <summary>
-        /// Variant defaults to primary. Any non-null Outlined, true or false, selects the
-        /// "outline-" form. Empty parts leave extra spaces; for example, with defaults and Class
-        /// "x" the result is "b-button primary round  x".
+        /// Variant defaults to primary. Only Outlined true selects the "outline-" form. Empty
+        /// parts leave extra spaces; for example, with defaults and Class "x" the result is
+        /// "b-button primary round  x".
         /// </summary>
         private string ButtonClassNames()
         {
@@ -87,7 +87,7 @@ namespace Jalbetia.UI.Components
             if (Variant.HasValue) variant = Variant;
             if (Size.HasValue) size = Size;
 
-            string variants = Outlined is not null ? $"outline-{variant}" : variant.ToString();
+            string variants = Outlined == true ? $"outline-{variant}" : variant.ToString();
 
             return
                 $"b-button {variants} {(Round == true ? "round" : "")} {size} {Class}";

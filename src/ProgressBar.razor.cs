@@ -54,13 +54,15 @@ namespace Jalbetia.UI.Components
         }
 
         /// <summary>
-        /// The clamped value is used directly as a percentage, so Now "40" gives "width:40%;". The
-        /// background colour is appended only when Color is given.
+        /// The clamped value is given as a percentage of the range from Min to Max, so Now "40"
+        /// gives "width:40%;", written with a dot whatever the culture. The background colour is
+        /// appended only when Color is given.
         /// </summary>
         private string GetStyles(string paramNowValue, string paramColor)
         {
             double nowValue = GetNowValueOrMinMax(paramNowValue);
-            string progressBarWidth = $"width:{nowValue}%;";
+            double percent = (nowValue - Convert.ToDouble(Min)) * 100 / (Convert.ToDouble(Max) - Convert.ToDouble(Min));
+            string progressBarWidth = FormattableString.Invariant($"width:{percent}%;");
             string progressBarColor = $"background-color:{paramColor};";
             if (paramColor != null) return progressBarWidth + progressBarColor;
             else return progressBarWidth;

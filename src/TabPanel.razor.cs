@@ -17,10 +17,10 @@ namespace Jalbetia.UI.Components
         private string ActiveClass => TabContext?.ActiveKey == EventKey ? "active" : null;
 
         /// <summary>
-        /// This is the string "true" for the matching panel and null otherwise, and a null value
-        /// removes aria-hidden entirely.
+        /// This is the string "true" for the panels that do not match and null for the matching one,
+        /// and a null value removes aria-hidden entirely.
         /// </summary>
-        private string ActiveBool => TabContext?.ActiveKey == EventKey ? true.ToString().ToLower() : null;
+        private string ActiveBool => TabContext?.ActiveKey != EventKey ? true.ToString().ToLower() : null;
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

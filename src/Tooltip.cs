@@ -19,6 +19,7 @@ public class Tooltip : ComponentBase, IAsyncDisposable
     /// nothing.
     /// </summary>
     private IJSObjectReference? TooltipJs;
+    private readonly string TooltipId = "tooltip-" + Guid.NewGuid().ToString("N");
     
     [Parameter, EditorRequired]
     public RenderFragment ChildContent { get; set; }
@@ -35,7 +36,7 @@ public class Tooltip : ComponentBase, IAsyncDisposable
     protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
     {
         __builder.OpenElement(0, "button");
-        __builder.AddAttribute(1, "aria-describedby", "tooltip");
+        __builder.AddAttribute(1, "aria-describedby", TooltipId);
         __builder.AddAttribute(2, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, ShowTooltip));
         __builder.AddAttribute(3, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HideTooltip));
         __builder.AddAttribute(4, "type", "button");
@@ -51,6 +52,8 @@ public class Tooltip : ComponentBase, IAsyncDisposable
         __builder.OpenElement(8, "div");
         __builder.AddAttribute(9, "role", "tooltip");
         __builder.AddAttribute(10, "class", ClassNames());
+        __builder.AddAttribute(17, "id", TooltipId);
+        __builder.AddAttribute(18, "style", Style);
         __builder.AddElementReferenceCapture(11, new System.Action<Microsoft.AspNetCore.Components.ElementReference>((__value) => {
             RefTooltip = __value;
         }
@@ -70,6 +73,7 @@ public class Tooltip : ComponentBase, IAsyncDisposable
     private string ClassNames()
     {
         var classes = "b-tooltip";
+        if (Class != null) classes += " " + Class;
 
         return classes;
     }
@@ -128,10 +132,10 @@ public class Tooltip : ComponentBase, IAsyncDisposable
             if(JS is not null)
             {
                 // The two Floating UI modules are imported before the tooltip script and their
-                // references are not kept. The tooltip script is only invoked after both imports
-                // have completed.
-                await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUICore);
-                await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUIDom);
+                // references are released at once; the scripts stay loaded. The tooltip script is
+                // only invoked after both imports have completed.
+                await (await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUICore)).DisposeAsync();
+                await (await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUIDom)).DisposeAsync();
                 TooltipJs = await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptTooltip);
             
                 // Positions the still-hidden tooltip once, so the first hover shows it in place.

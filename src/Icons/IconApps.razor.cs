@@ -30,7 +30,7 @@ namespace Jalbetia.UI.Components.Icons
             __builder.AddAttribute(2, "viewBox", "0 0 48 48");
             // Stroke width is zeroed so the circles show only their fill.
             __builder.AddAttribute(3, "style", "stroke-width: 0");
-            __builder.AddMarkupContent(4, "<title>Check Icon</title>\r\n  ");
+            __builder.AddMarkupContent(4, "<title>Apps Icon</title>\r\n  ");
             __builder.AddMarkupContent(5, "<g><circle cx=\"9\" cy=\"9\" r=\"5\"></circle>\r\n    <circle cx=\"24\" cy=\"9\" r=\"5\"></circle>\r\n    <circle cx=\"39\" cy=\"9\" r=\"5\"></circle>\r\n    <circle cx=\"9\" cy=\"24\" r=\"5\"></circle>\r\n    <circle cx=\"24\" cy=\"24\" r=\"5\"></circle>\r\n    <circle cx=\"39\" cy=\"24\" r=\"5\"></circle>\r\n    <circle cx=\"9\" cy=\"39\" r=\"5\"></circle>\r\n    <circle cx=\"24\" cy=\"39\" r=\"5\"></circle>\r\n    <circle cx=\"39\" cy=\"39\" r=\"5\"></circle></g>");
             __builder.CloseElement();
         }
