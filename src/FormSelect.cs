@@ -90,55 +90,55 @@ namespace Jalbetia.UI.Components
 		/// branch has its own fixed sequence numbers, so the diff treats a change of branch as new
 		/// elements. Keep the numbers unique and constant when editing.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_FormSelect)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			// The floating layout puts the select before its label inside one wrapper and links
 			// them only through for and Id, so Id must be set for the label to point at the
 			// select.
 			if (!string.IsNullOrWhiteSpace(Label) && FloatingLabel)
 			{
-				__builder_Jalbetia_UI_Components_FormSelect.OpenElement(0, "div");
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(1, "class", "b-form-floating");
-				__builder_Jalbetia_UI_Components_FormSelect.OpenElement(2, "select");
+				builder.OpenElement(0, "div");
+				builder.AddAttribute(1, "class", "b-form-floating");
+				builder.OpenElement(2, "select");
 				// CssClass is the validation state class from the EditContext. For example, Class
 				// "wide" on an edited invalid field gives "b-form-control wide modified invalid".
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(3, "class", "b-form-control " + Class + " " + CssClass);
+				builder.AddAttribute(3, "class", "b-form-control " + Class + " " + CssClass);
 				// Handlers are attached even when the parent passes none, and an unset callback
 				// does nothing when invoked. Passing this as receiver re-renders this component
 				// after the handler runs.
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(4, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(5, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(6, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(7, "id", Id);
+				builder.AddAttribute(4, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(5, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(6, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(7, "id", Id);
 				// A null attribute value is left out. A bool renders as a bare attribute when true
 				// and is left out when false, so an unset Disabled or ReadOnly adds nothing.
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(8, "disabled", Disabled);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(9, "min", Min);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(10, "minlength", MinLength);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(11, "max", Max);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(12, "maxlength", MaxLength);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(13, "name", Name);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(14, "pattern", Pattern);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(15, "placeholder", Placeholder);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(16, "readonly", ReadOnly);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(17, "style", Style);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(18, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(8, "disabled", Disabled);
+				builder.AddAttribute(9, "min", Min);
+				builder.AddAttribute(10, "minlength", MinLength);
+				builder.AddAttribute(11, "max", Max);
+				builder.AddAttribute(12, "maxlength", MaxLength);
+				builder.AddAttribute(13, "name", Name);
+				builder.AddAttribute(14, "pattern", Pattern);
+				builder.AddAttribute(15, "placeholder", Placeholder);
+				builder.AddAttribute(16, "readonly", ReadOnly);
+				builder.AddAttribute(17, "style", Style);
+				builder.AddAttribute(18, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
 				// The binder writes CurrentValue directly, which notifies the EditContext of the
 				// field change and raises ValueChanged. The oninput handler above still fires
 				// separately for OnInput.
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(19, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.AddAttribute(19, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
 				// Marks the onchange handler as the one that updates "value", so the renderer
 				// keeps the DOM value and the tracked value in step.
-				__builder_Jalbetia_UI_Components_FormSelect.SetUpdatesAttributeName("value");
-				__builder_Jalbetia_UI_Components_FormSelect.AddContent(20, ChildContent);
-				__builder_Jalbetia_UI_Components_FormSelect.CloseElement();
-				__builder_Jalbetia_UI_Components_FormSelect.AddMarkupContent(21, "\r\n\t\t");
-				__builder_Jalbetia_UI_Components_FormSelect.OpenElement(22, "label");
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(23, "for", Id);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(24, "class", "b-form-label " + IsRequiredCssClass());
-				__builder_Jalbetia_UI_Components_FormSelect.AddContent(25, Label);
-				__builder_Jalbetia_UI_Components_FormSelect.CloseElement();
-				__builder_Jalbetia_UI_Components_FormSelect.CloseElement();
+				builder.SetUpdatesAttributeName("value");
+				builder.AddContent(20, ChildContent);
+				builder.CloseElement();
+				builder.AddMarkupContent(21, "\r\n\t\t");
+				builder.OpenElement(22, "label");
+				builder.AddAttribute(23, "for", Id);
+				builder.AddAttribute(24, "class", "b-form-label " + IsRequiredCssClass());
+				builder.AddContent(25, Label);
+				builder.CloseElement();
+				builder.CloseElement();
 			}
 
 
@@ -146,62 +146,62 @@ namespace Jalbetia.UI.Components
 			{
 				// The outer label wraps both the text and the select, so clicking the text focuses
 				// the select without needing an Id.
-				__builder_Jalbetia_UI_Components_FormSelect.OpenElement(26, "label");
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(27, "class", "b-form-label-outer");
-				__builder_Jalbetia_UI_Components_FormSelect.OpenElement(28, "span");
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(29, "class", "b-form-label " + IsRequiredCssClass());
-				__builder_Jalbetia_UI_Components_FormSelect.AddContent(30, Label);
-				__builder_Jalbetia_UI_Components_FormSelect.CloseElement();
-				__builder_Jalbetia_UI_Components_FormSelect.AddMarkupContent(31, "\r\n\t\t\t");
-				__builder_Jalbetia_UI_Components_FormSelect.OpenElement(32, "select");
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(33, "class", "b-form-control " + Class + " " + CssClass);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(34, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(35, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(36, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(37, "id", Id);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(38, "disabled", Disabled);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(39, "min", Min);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(40, "minlength", MinLength);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(41, "max", Max);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(42, "maxlength", MaxLength);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(43, "name", Name);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(44, "pattern", Pattern);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(45, "placeholder", Placeholder);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(46, "readonly", ReadOnly);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(47, "style", Style);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(48, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(49, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
-				__builder_Jalbetia_UI_Components_FormSelect.SetUpdatesAttributeName("value");
-				__builder_Jalbetia_UI_Components_FormSelect.AddContent(50, ChildContent);
-				__builder_Jalbetia_UI_Components_FormSelect.CloseElement();
-				__builder_Jalbetia_UI_Components_FormSelect.CloseElement();
+				builder.OpenElement(26, "label");
+				builder.AddAttribute(27, "class", "b-form-label-outer");
+				builder.OpenElement(28, "span");
+				builder.AddAttribute(29, "class", "b-form-label " + IsRequiredCssClass());
+				builder.AddContent(30, Label);
+				builder.CloseElement();
+				builder.AddMarkupContent(31, "\r\n\t\t\t");
+				builder.OpenElement(32, "select");
+				builder.AddAttribute(33, "class", "b-form-control " + Class + " " + CssClass);
+				builder.AddAttribute(34, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(35, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(36, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(37, "id", Id);
+				builder.AddAttribute(38, "disabled", Disabled);
+				builder.AddAttribute(39, "min", Min);
+				builder.AddAttribute(40, "minlength", MinLength);
+				builder.AddAttribute(41, "max", Max);
+				builder.AddAttribute(42, "maxlength", MaxLength);
+				builder.AddAttribute(43, "name", Name);
+				builder.AddAttribute(44, "pattern", Pattern);
+				builder.AddAttribute(45, "placeholder", Placeholder);
+				builder.AddAttribute(46, "readonly", ReadOnly);
+				builder.AddAttribute(47, "style", Style);
+				builder.AddAttribute(48, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(49, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.SetUpdatesAttributeName("value");
+				builder.AddContent(50, ChildContent);
+				builder.CloseElement();
+				builder.CloseElement();
 			}
 
 			// With no label, or a label of only whitespace, only the bare select is rendered.
 			if (string.IsNullOrWhiteSpace(Label))
 			{
 
-				__builder_Jalbetia_UI_Components_FormSelect.OpenElement(51, "select");
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(52, "class", "b-form-control " + Class + " " + CssClass);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(53, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(54, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(55, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(56, "id", Id);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(57, "disabled", Disabled);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(58, "min", Min);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(59, "minlength", MinLength);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(60, "max", Max);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(61, "maxlength", MaxLength);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(62, "name", Name);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(63, "pattern", Pattern);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(64, "placeholder", Placeholder);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(65, "readonly", ReadOnly);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(66, "style", Style);
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(67, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
-				__builder_Jalbetia_UI_Components_FormSelect.AddAttribute(68, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
-				__builder_Jalbetia_UI_Components_FormSelect.SetUpdatesAttributeName("value");
-				__builder_Jalbetia_UI_Components_FormSelect.AddContent(69, ChildContent);
-				__builder_Jalbetia_UI_Components_FormSelect.CloseElement();
+				builder.OpenElement(51, "select");
+				builder.AddAttribute(52, "class", "b-form-control " + Class + " " + CssClass);
+				builder.AddAttribute(53, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(54, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(55, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(56, "id", Id);
+				builder.AddAttribute(57, "disabled", Disabled);
+				builder.AddAttribute(58, "min", Min);
+				builder.AddAttribute(59, "minlength", MinLength);
+				builder.AddAttribute(60, "max", Max);
+				builder.AddAttribute(61, "maxlength", MaxLength);
+				builder.AddAttribute(62, "name", Name);
+				builder.AddAttribute(63, "pattern", Pattern);
+				builder.AddAttribute(64, "placeholder", Placeholder);
+				builder.AddAttribute(65, "readonly", ReadOnly);
+				builder.AddAttribute(66, "style", Style);
+				builder.AddAttribute(67, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(68, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.SetUpdatesAttributeName("value");
+				builder.AddContent(69, ChildContent);
+				builder.CloseElement();
 
 			}
 		}

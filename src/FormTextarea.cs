@@ -76,66 +76,66 @@ namespace Jalbetia.UI.Components
 		/// Two branches with separate sequence numbers. Keep each number unique and constant so the
 		/// diff stays stable.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_FormTextarea)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			if (!string.IsNullOrWhiteSpace(Label))
 			{
 
 				// Wrapping the textarea in the label ties the text to it without needing Id.
-				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(0, "label");
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(1, "class", "b-form-label-outer");
-				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(2, "span");
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(3, "class", "b-form-label " + IsRequiredCssClass());
-				__builder_Jalbetia_UI_Components_FormTextarea.AddContent(4, Label);
-				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
-				__builder_Jalbetia_UI_Components_FormTextarea.AddMarkupContent(5, "\r\n\t");
-				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(6, "textarea");
+				builder.OpenElement(0, "label");
+				builder.AddAttribute(1, "class", "b-form-label-outer");
+				builder.OpenElement(2, "span");
+				builder.AddAttribute(3, "class", "b-form-label " + IsRequiredCssClass());
+				builder.AddContent(4, Label);
+				builder.CloseElement();
+				builder.AddMarkupContent(5, "\r\n\t");
+				builder.OpenElement(6, "textarea");
 				// CssClass adds the EditContext validation state after the caller's Class.
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(7, "class", "b-form-control " + Class + " " + CssClass);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(8, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(9, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(10, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(11, "id", Id);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(12, "disabled", Disabled);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(13, "minlength", MinLength);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(14, "maxlength", MaxLength);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(15, "name", Name);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(16, "placeholder", Placeholder);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(17, "readonly", ReadOnly);
+				builder.AddAttribute(7, "class", "b-form-control " + Class + " " + CssClass);
+				builder.AddAttribute(8, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(9, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(10, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(11, "id", Id);
+				builder.AddAttribute(12, "disabled", Disabled);
+				builder.AddAttribute(13, "minlength", MinLength);
+				builder.AddAttribute(14, "maxlength", MaxLength);
+				builder.AddAttribute(15, "name", Name);
+				builder.AddAttribute(16, "placeholder", Placeholder);
+				builder.AddAttribute(17, "readonly", ReadOnly);
 				// Rows is passed as text. When it is null the attribute is left out and the
 				// browser default applies.
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(18, "rows", Rows);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(19, "style", Style);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(20, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(18, "rows", Rows);
+				builder.AddAttribute(19, "style", Style);
+				builder.AddAttribute(20, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
 				// Writes CurrentValue directly, which raises ValueChanged and notifies the
 				// EditContext. SetUpdatesAttributeName keeps the DOM value in step.
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(21, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
-				__builder_Jalbetia_UI_Components_FormTextarea.SetUpdatesAttributeName("value");
-				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
-				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
+				builder.AddAttribute(21, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.SetUpdatesAttributeName("value");
+				builder.CloseElement();
+				builder.CloseElement();
 
 			}
 			else
 			{
 				/// Without label
-				__builder_Jalbetia_UI_Components_FormTextarea.OpenElement(22, "textarea");
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(23, "class", "b-form-control " + Class + " " + CssClass);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(35, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(36, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(37, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(24, "id", Id);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(25, "disabled", Disabled);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(26, "minlength", MinLength);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(27, "maxlength", MaxLength);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(28, "name", Name);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(29, "placeholder", Placeholder);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(30, "readonly", ReadOnly);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(31, "rows", Rows);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(32, "style", Style);
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(33, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
-				__builder_Jalbetia_UI_Components_FormTextarea.AddAttribute(34, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
-				__builder_Jalbetia_UI_Components_FormTextarea.SetUpdatesAttributeName("value");
-				__builder_Jalbetia_UI_Components_FormTextarea.CloseElement();
+				builder.OpenElement(22, "textarea");
+				builder.AddAttribute(23, "class", "b-form-control " + Class + " " + CssClass);
+				builder.AddAttribute(35, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(36, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(37, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(24, "id", Id);
+				builder.AddAttribute(25, "disabled", Disabled);
+				builder.AddAttribute(26, "minlength", MinLength);
+				builder.AddAttribute(27, "maxlength", MaxLength);
+				builder.AddAttribute(28, "name", Name);
+				builder.AddAttribute(29, "placeholder", Placeholder);
+				builder.AddAttribute(30, "readonly", ReadOnly);
+				builder.AddAttribute(31, "rows", Rows);
+				builder.AddAttribute(32, "style", Style);
+				builder.AddAttribute(33, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(34, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.SetUpdatesAttributeName("value");
+				builder.CloseElement();
 
 			}
 		}

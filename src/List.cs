@@ -53,30 +53,30 @@ namespace Jalbetia.UI.Components
 			}
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_List)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 
 			if (As == "ul") {
-				__builder_Jalbetia_UI_Components_List.OpenElement(0, "ul");
-				__builder_Jalbetia_UI_Components_List.AddAttribute(1, "class", ClassNames());
-				__builder_Jalbetia_UI_Components_List.AddContent(2, ChildContent);
-				__builder_Jalbetia_UI_Components_List.CloseElement();
+				builder.OpenElement(0, "ul");
+				builder.AddAttribute(1, "class", ClassNames());
+				builder.AddContent(2, ChildContent);
+				builder.CloseElement();
 
 			}
 
 			if (As == "ol") {
-				__builder_Jalbetia_UI_Components_List.OpenElement(3, "ol");
-				__builder_Jalbetia_UI_Components_List.AddAttribute(4, "class", ClassNames());
-				__builder_Jalbetia_UI_Components_List.AddContent(5, ChildContent);
-				__builder_Jalbetia_UI_Components_List.CloseElement();
+				builder.OpenElement(3, "ol");
+				builder.AddAttribute(4, "class", ClassNames());
+				builder.AddContent(5, ChildContent);
+				builder.CloseElement();
 			}
 
 			if (As == "div")
 			{
-				__builder_Jalbetia_UI_Components_List.OpenElement(6, "div");
-				__builder_Jalbetia_UI_Components_List.AddAttribute(7, "class", ClassNames());
-				__builder_Jalbetia_UI_Components_List.AddContent(8, ChildContent);
-				__builder_Jalbetia_UI_Components_List.CloseElement();
+				builder.OpenElement(6, "div");
+				builder.AddAttribute(7, "class", ClassNames());
+				builder.AddContent(8, ChildContent);
+				builder.CloseElement();
 			}
 
 

@@ -49,30 +49,30 @@ namespace Jalbetia.UI.Components
 			return classNames;
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_ListItem)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 
 			if (As == Types.Label && Href == null)
 			{
-				__builder_Jalbetia_UI_Components_ListItem.OpenElement(0, "label");
-				__builder_Jalbetia_UI_Components_ListItem.AddAttribute(1, "class", ClassNames());
-				__builder_Jalbetia_UI_Components_ListItem.AddAttribute(2, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
-				__builder_Jalbetia_UI_Components_ListItem.AddContent(3, ChildContent);
-				__builder_Jalbetia_UI_Components_ListItem.CloseElement();
+				builder.OpenElement(0, "label");
+				builder.AddAttribute(1, "class", ClassNames());
+				builder.AddAttribute(2, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+				builder.AddContent(3, ChildContent);
+				builder.CloseElement();
 			}
 			else
 			{
 				// Matched without regard to case, so "Button" also renders a button.
 				if (As.ToLower() == Types.Button.ToLower() && Href == null)
 				{
-					__builder_Jalbetia_UI_Components_ListItem.OpenElement(4, "button");
-					__builder_Jalbetia_UI_Components_ListItem.AddAttribute(5, "class", ClassNames());
-					__builder_Jalbetia_UI_Components_ListItem.AddAttribute(6, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+					builder.OpenElement(4, "button");
+					builder.AddAttribute(5, "class", ClassNames());
+					builder.AddAttribute(6, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
 					// Without type="button" the browser default is submit, which would submit an
 					// enclosing form on click.
-					__builder_Jalbetia_UI_Components_ListItem.AddAttribute(7, "type", "button");
-					__builder_Jalbetia_UI_Components_ListItem.AddContent(8, ChildContent);
-					__builder_Jalbetia_UI_Components_ListItem.CloseElement();
+					builder.AddAttribute(7, "type", "button");
+					builder.AddContent(8, ChildContent);
+					builder.CloseElement();
 				}
 				else
 				{
@@ -80,25 +80,25 @@ namespace Jalbetia.UI.Components
 					{
 						// NavLink renders an anchor and adds its own active class when Href
 						// matches the current address, on top of ClassNames.
-						__builder_Jalbetia_UI_Components_ListItem.OpenComponent<Microsoft.AspNetCore.Components.Routing.NavLink>(9);
-						__builder_Jalbetia_UI_Components_ListItem.AddAttribute(10, "href", Href);
-						__builder_Jalbetia_UI_Components_ListItem.AddAttribute(11, "target", Target);
-						__builder_Jalbetia_UI_Components_ListItem.AddAttribute(12, "class", ClassNames());
-						__builder_Jalbetia_UI_Components_ListItem.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
-						__builder_Jalbetia_UI_Components_ListItem.AddAttribute(14, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>
+						builder.OpenComponent<Microsoft.AspNetCore.Components.Routing.NavLink>(9);
+						builder.AddAttribute(10, "href", Href);
+						builder.AddAttribute(11, "target", Target);
+						builder.AddAttribute(12, "class", ClassNames());
+						builder.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+						builder.AddAttribute(14, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>
 						{
 							__builder2.AddContent(15, ChildContent);
 						}));
-						__builder_Jalbetia_UI_Components_ListItem.CloseComponent();
+						builder.CloseComponent();
 					}
 					else
 					{
 						// Fallback when As is "li" or any value not matched above.
-						__builder_Jalbetia_UI_Components_ListItem.OpenElement(16, "li");
-						__builder_Jalbetia_UI_Components_ListItem.AddAttribute(17, "class", ClassNames());
-						__builder_Jalbetia_UI_Components_ListItem.AddAttribute(18, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
-						__builder_Jalbetia_UI_Components_ListItem.AddContent(19, ChildContent);
-						__builder_Jalbetia_UI_Components_ListItem.CloseElement();
+						builder.OpenElement(16, "li");
+						builder.AddAttribute(17, "class", ClassNames());
+						builder.AddAttribute(18, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+						builder.AddContent(19, ChildContent);
+						builder.CloseElement();
 					}
 
 				}

@@ -24,11 +24,11 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public Sizes? Size { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_Loading)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-			__builder_Jalbetia_UI_Components_Loading.OpenElement(0, "div");
-			__builder_Jalbetia_UI_Components_Loading.AddAttribute(1, "class", ClassNames());
-			__builder_Jalbetia_UI_Components_Loading.CloseElement();
+			builder.OpenElement(0, "div");
+			builder.AddAttribute(1, "class", ClassNames());
+			builder.CloseElement();
 		}
 
 

@@ -33,29 +33,29 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public bool? Overlap { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_Modal)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-				__builder_Jalbetia_UI_Components_Modal.OpenComponent<Jalbetia.UI.Components.ModalContainer>(0);
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(1, "Class", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Class));
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(2, "Overlap", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Overlap));
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(3, "CloseButton", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(CloseButton));
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(4, "DisableBackdropClick", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(DisableBackdropClick));
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(5, "Show", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Show));
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(6, "Size", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Size));
+				builder.OpenComponent<Jalbetia.UI.Components.ModalContainer>(0);
+				builder.AddAttribute(1, "Class", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Class));
+				builder.AddAttribute(2, "Overlap", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Overlap));
+				builder.AddAttribute(3, "CloseButton", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(CloseButton));
+				builder.AddAttribute(4, "DisableBackdropClick", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(DisableBackdropClick));
+				builder.AddAttribute(5, "Show", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Show));
+				builder.AddAttribute(6, "Size", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Size));
 				// Created with this as receiver so Modal re-renders after OnHide runs.
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(7, "OnHide", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, OnHide)));
-				__builder_Jalbetia_UI_Components_Modal.AddAttribute(8, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+				builder.AddAttribute(7, "OnHide", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, OnHide)));
+				builder.AddAttribute(8, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 					__builder2.AddContent(9, ChildContent);
 				}
 				));
-				__builder_Jalbetia_UI_Components_Modal.CloseComponent();
+				builder.CloseComponent();
 
 			// The style block targets the whole page body and exists only while Show is true. Page
 			// scrolling stops while the modal is open and returns once Show turns false or the
 			// modal is removed.
 			if (Show == true)
 			{
-				__builder_Jalbetia_UI_Components_Modal.AddMarkupContent(10, "<style>\r\n    body {\r\n      padding-right: 17px; \r\n      overflow: hidden;\r\n    }\r\n  </style>");
+				builder.AddMarkupContent(10, "<style>\r\n    body {\r\n      padding-right: 17px; \r\n      overflow: hidden;\r\n    }\r\n  </style>");
 			}
 
 		}

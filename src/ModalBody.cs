@@ -9,13 +9,13 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public string Class { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_ModalBody)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
-			__builder_Jalbetia_UI_Components_ModalBody.OpenElement(0, "div");
+			builder.OpenElement(0, "div");
 			// A null Class leaves a trailing space, giving "b-modal-body ".
-			__builder_Jalbetia_UI_Components_ModalBody.AddAttribute(1, "class", "b-modal-body " + Class);
-			__builder_Jalbetia_UI_Components_ModalBody.AddContent(2, ChildContent);
-			__builder_Jalbetia_UI_Components_ModalBody.CloseElement();
+			builder.AddAttribute(1, "class", "b-modal-body " + Class);
+			builder.AddContent(2, ChildContent);
+			builder.CloseElement();
 		}
 	}
 }

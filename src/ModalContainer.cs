@@ -33,33 +33,33 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public bool? Overlap { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder_Jalbetia_UI_Components_ModalContainer)
+		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 			if (Show == true)
 			{
-				__builder_Jalbetia_UI_Components_ModalContainer.OpenElement(0, "div");
-				__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(1, "class", ClassNames());
-				__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(2, "role", "dialog");
-				__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(3, "aria-modal", "true");
-				__builder_Jalbetia_UI_Components_ModalContainer.OpenElement(4, "div");
-				__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(5, "class", "b-modal-backdrop");
-				__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(6, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HandleBackdropClick));
-				__builder_Jalbetia_UI_Components_ModalContainer.CloseElement();
-				__builder_Jalbetia_UI_Components_ModalContainer.OpenElement(7, "div");
-				__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(8, "class", "b-modal-dialog");
+				builder.OpenElement(0, "div");
+				builder.AddAttribute(1, "class", ClassNames());
+				builder.AddAttribute(2, "role", "dialog");
+				builder.AddAttribute(3, "aria-modal", "true");
+				builder.OpenElement(4, "div");
+				builder.AddAttribute(5, "class", "b-modal-backdrop");
+				builder.AddAttribute(6, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HandleBackdropClick));
+				builder.CloseElement();
+				builder.OpenElement(7, "div");
+				builder.AddAttribute(8, "class", "b-modal-dialog");
 				if (CloseButton == true)
 				{
-					__builder_Jalbetia_UI_Components_ModalContainer.OpenElement(9, "button");
-					__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(10, "type", "button");
-					__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(11, "class", "b-modal-close");
-					__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(12, "aria-label", "Close");
-					__builder_Jalbetia_UI_Components_ModalContainer.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnHide));
-					__builder_Jalbetia_UI_Components_ModalContainer.AddMarkupContent(14, "&times;");
-					__builder_Jalbetia_UI_Components_ModalContainer.CloseElement();
+					builder.OpenElement(9, "button");
+					builder.AddAttribute(10, "type", "button");
+					builder.AddAttribute(11, "class", "b-modal-close");
+					builder.AddAttribute(12, "aria-label", "Close");
+					builder.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnHide));
+					builder.AddMarkupContent(14, "&times;");
+					builder.CloseElement();
 				}
-				__builder_Jalbetia_UI_Components_ModalContainer.AddContent(15, ChildContent);
-				__builder_Jalbetia_UI_Components_ModalContainer.CloseElement();
-				__builder_Jalbetia_UI_Components_ModalContainer.CloseElement();
+				builder.AddContent(15, ChildContent);
+				builder.CloseElement();
+				builder.CloseElement();
 			}
 		}
 
