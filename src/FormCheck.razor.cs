@@ -29,7 +29,7 @@ public class FormCheck : InputBase<bool>
         __builder.AddAttribute(6, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnFocus));
         __builder.AddAttribute(7, "checked", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
         __builder.AddAttribute(8, "id", this.Id);
-        __builder.AddAttribute(9, "disabled", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(this.Disabled));
+        __builder.AddAttribute(9, "disabled", this.Disabled);
         __builder.AddAttribute(10, "name", this.Name);
         __builder.AddAttribute(11, "style", this.Style);
         __builder.AddAttribute(12, "type", GetInputType());

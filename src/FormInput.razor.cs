@@ -32,7 +32,7 @@ public class FormInput : InputBase<string>
         	__builder.AddAttribute(7, "id", this.Id);
         	// A null or false Disabled omits the attribute, and true renders it. The same holds
         	// for readonly.
-        	__builder.AddAttribute(8, "disabled", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(this.Disabled));
+        	__builder.AddAttribute(8, "disabled", this.Disabled);
         	// Min, Max, MinLength and MaxLength pass through as strings. A null value leaves the
         	// attribute off the element.
         	__builder.AddAttribute(9, "min", this.Min);
@@ -41,7 +41,7 @@ public class FormInput : InputBase<string>
         	__builder.AddAttribute(12, "maxlength", this.MaxLength);
         	__builder.AddAttribute(13, "name", this.Name);
         	__builder.AddAttribute(14, "placeholder", this.Placeholder);
-        	__builder.AddAttribute(15, "readonly", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(this.ReadOnly));
+        	__builder.AddAttribute(15, "readonly", this.ReadOnly);
         	__builder.AddAttribute(16, "style", this.Style);
         	__builder.AddAttribute(17, "type", this.Type);
         	__builder.AddAttribute(18, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
@@ -79,14 +79,14 @@ public class FormInput : InputBase<string>
         	__builder.AddAttribute(34, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnBlur));
         	__builder.AddAttribute(35, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnFocus));
         	__builder.AddAttribute(36, "id", this.Id);
-            __builder.AddAttribute(37, "disabled", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(this.Disabled));
+            __builder.AddAttribute(37, "disabled", this.Disabled);
         	__builder.AddAttribute(38, "min", this.Min);
         	__builder.AddAttribute(39, "minlength", this.MinLength);
         	__builder.AddAttribute(40, "max", this.Max);
         	__builder.AddAttribute(41, "maxlength", this.MaxLength);
         	__builder.AddAttribute(42, "name", this.Name);
         	__builder.AddAttribute(43, "placeholder", this.Placeholder);
-        	__builder.AddAttribute(44, "readonly", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(this.ReadOnly));
+        	__builder.AddAttribute(44, "readonly", this.ReadOnly);
         	__builder.AddAttribute(45, "style", this.Style);
         	__builder.AddAttribute(46, "type", this.Type);
         	__builder.AddAttribute(47, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
@@ -104,14 +104,14 @@ public class FormInput : InputBase<string>
         	__builder.AddAttribute(52, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnBlur));
         	__builder.AddAttribute(53, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnFocus));
         	__builder.AddAttribute(54, "id", this.Id);
-            __builder.AddAttribute(55, "disabled", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(this.Disabled));
+            __builder.AddAttribute(55, "disabled", this.Disabled);
         	__builder.AddAttribute(56, "min", this.Min);
         	__builder.AddAttribute(57, "minlength", this.MinLength);
         	__builder.AddAttribute(58, "max", this.Max);
         	__builder.AddAttribute(59, "maxlength", this.MaxLength);
         	__builder.AddAttribute(60, "name", this.Name);
         	__builder.AddAttribute(61, "placeholder", this.Placeholder);
-        	__builder.AddAttribute(62, "readonly", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(this.ReadOnly));
+        	__builder.AddAttribute(62, "readonly", this.ReadOnly);
         	__builder.AddAttribute(63, "style", this.Style);
         	__builder.AddAttribute(64, "type", this.Type);
         	__builder.AddAttribute(65, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));

@@ -36,14 +36,14 @@ namespace Jalbetia.UI.Components
 		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
 		{
 				builder.OpenComponent<Jalbetia.UI.Components.ModalContainer>(0);
-				builder.AddAttribute(1, "Class", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Class));
-				builder.AddAttribute(2, "Overlap", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Overlap));
-				builder.AddAttribute(3, "CloseButton", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(CloseButton));
-				builder.AddAttribute(4, "DisableBackdropClick", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(DisableBackdropClick));
-				builder.AddAttribute(5, "Show", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Show));
-				builder.AddAttribute(6, "Size", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Size));
+				builder.AddAttribute(1, "Class", Class);
+				builder.AddAttribute(2, "Overlap", Overlap);
+				builder.AddAttribute(3, "CloseButton", CloseButton);
+				builder.AddAttribute(4, "DisableBackdropClick", DisableBackdropClick);
+				builder.AddAttribute(5, "Show", Show);
+				builder.AddAttribute(6, "Size", Size);
 				// Created with this as receiver so Modal re-renders after OnHide runs.
-				builder.AddAttribute(7, "OnHide", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck(Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, OnHide)));
+				builder.AddAttribute(7, "OnHide", Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, OnHide));
 				builder.AddAttribute(8, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
 					__builder2.AddContent(9, ChildContent);
 				}

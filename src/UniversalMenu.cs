@@ -93,8 +93,8 @@ public class UniversalMenu : ComponentBase
         __builder.AddAttribute(5, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HandleToggle));
         __builder.AddAttribute(6, "title", "Applications");
         __builder.OpenComponent<Jalbetia.UI.Components.Icons.IconApps>(7);
-        __builder.AddAttribute(8, "Size", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Jalbetia.UI.Shared.IconSizes?>(IconSizes.xl));
-        __builder.AddAttribute(9, "Variant", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Jalbetia.UI.Shared.Variants?>(Jalbetia.UI.Shared.Variants.light));
+        __builder.AddAttribute(8, "Size", IconSizes.xl);
+        __builder.AddAttribute(9, "Variant", Jalbetia.UI.Shared.Variants.light);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(10, "\r\n\t");
@@ -116,12 +116,12 @@ public class UniversalMenu : ComponentBase
         __builder.OpenElement(14, "div");
         __builder.AddAttribute(15, "class", "b-universal-menu-nested-user-menu-container");
         __builder.OpenComponent<Jalbetia.UI.Components.UserMenu>(16);
-        __builder.AddAttribute(17, "ProfileImage", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(ProfileImage));
-        __builder.AddAttribute(18, "FullName", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(FullName));
-        __builder.AddAttribute(19, "Membership", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(Membership));
-        __builder.AddAttribute(20, "ProfileUrl", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(ProfileUrl));
-        __builder.AddAttribute(21, "LogoutUrl", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(LogoutUrl));
-        __builder.AddAttribute(22, "Theme", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Jalbetia.UI.Shared.Themes?>(Theme));
+        __builder.AddAttribute(17, "ProfileImage", ProfileImage);
+        __builder.AddAttribute(18, "FullName", FullName);
+        __builder.AddAttribute(19, "Membership", Membership);
+        __builder.AddAttribute(20, "ProfileUrl", ProfileUrl);
+        __builder.AddAttribute(21, "LogoutUrl", LogoutUrl);
+        __builder.AddAttribute(22, "Theme", Theme);
         // Passed as Class to UserMenu, where it is appended to the toggle's classes so the nested
         // toggle can be styled for this context.
         __builder.AddAttribute(23, "Class", "b-universal-menu-nested-user-menu-toggle");

@@ -75,8 +75,8 @@ public class UserMenu : ComponentBase
         __builder.AddAttribute(1, "href", WinByReferralLink);
         __builder.AddAttribute(2, "target", "_blank");
         __builder.OpenComponent<Jalbetia.UI.Components.Icons.IconSend>(3);
-        __builder.AddAttribute(4, "Size", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Jalbetia.UI.Shared.IconSizes?>(IconSizes.xl));
-        __builder.AddAttribute(5, "Variant", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<Jalbetia.UI.Shared.Variants?>(Jalbetia.UI.Shared.Variants.light));
+        __builder.AddAttribute(4, "Size", IconSizes.xl);
+        __builder.AddAttribute(5, "Variant", Jalbetia.UI.Shared.Variants.light);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(6, "\r\n\r\n");
@@ -85,11 +85,11 @@ public class UserMenu : ComponentBase
         __builder.AddAttribute(8, "Placement", "bottom-right");
         __builder.AddAttribute(9, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
             __builder2.OpenComponent<Jalbetia.UI.Components.DropdownToggle>(10);
-            __builder2.AddAttribute(11, "Class", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(DropdownToggleClass()));
+            __builder2.AddAttribute(11, "Class", DropdownToggleClass());
             __builder2.AddAttribute(12, "Title", "Account");
             __builder2.AddAttribute(13, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                 __builder3.OpenComponent<Jalbetia.UI.Components.Avatar>(14);
-                __builder3.AddAttribute(15, "Src", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(GetProfileImageOrDefault(ProfileImage)));
+                __builder3.AddAttribute(15, "Src", GetProfileImageOrDefault(ProfileImage));
                 __builder3.AddAttribute(16, "Size", "sm");
                 __builder3.AddAttribute(17, "Class", "b-user-menu-avatar");
                 __builder3.CloseComponent();
@@ -105,7 +105,7 @@ public class UserMenu : ComponentBase
                 if (Membership is not null)
                 {
                     __builder3.OpenComponent<Jalbetia.UI.Components.BadgeMembership>(21);
-                    __builder3.AddAttribute(22, "Level", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(Membership));
+                    __builder3.AddAttribute(22, "Level", Membership);
                     __builder3.AddAttribute(23, "Class", "b-user-men-badge");
                     __builder3.CloseComponent();
                 }
@@ -118,7 +118,7 @@ public class UserMenu : ComponentBase
                 __builder3.OpenComponent<Jalbetia.UI.Components.DropdownMenu>(28);
                 __builder3.AddAttribute(29, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                     __builder4.OpenComponent<Jalbetia.UI.Components.DropdownMenuItem>(30);
-                    __builder4.AddAttribute(31, "Href", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(ProfileUrl));
+                    __builder4.AddAttribute(31, "Href", ProfileUrl);
                     // The profile opens in a new tab, while logout below navigates in the current
                     // tab.
                     __builder4.AddAttribute(32, "Target", "_blank");
@@ -131,7 +131,7 @@ public class UserMenu : ComponentBase
                     __builder4.CloseComponent();
                     __builder4.AddMarkupContent(37, "\r\n\t\t\t");
                     __builder4.OpenComponent<Jalbetia.UI.Components.DropdownMenuItem>(38);
-                    __builder4.AddAttribute(39, "Href", Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(LogoutUrl));
+                    __builder4.AddAttribute(39, "Href", LogoutUrl);
                     __builder4.AddAttribute(40, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder5) => {
                         __builder5.AddContent(41, "Log out");
                     }));
