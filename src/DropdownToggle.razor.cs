@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 
 namespace Jalbetia.UI.Components;
@@ -13,18 +14,18 @@ public class DropdownToggle : ComponentBase
 {
 	private ElementReference RefToggle;
 
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		// Each branch uses its own sequence numbers. The renderer can then tell the three element
 		// kinds apart when As changes between renders.
 		if (As == "div") {
         __builder.OpenElement(0, "div");
-        __builder.AddAttribute(1, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.HandleDropdownToggleClick));
-        __builder.AddAttribute(2, "title", this.Title);
+        __builder.AddAttribute(1, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleDropdownToggleClick));
+        __builder.AddAttribute(2, "title", Title);
         __builder.AddAttribute(3, "class", "b-dropdown-toggle " + Class);
         __builder.AddAttribute(4, "role", "button");
         __builder.AddElementReferenceCapture(5, (__value) => {
-             this.RefToggle = __value;
+             RefToggle = __value;
          }
         );
         __builder.AddContent(6, ChildContent);
@@ -32,12 +33,12 @@ public class DropdownToggle : ComponentBase
         }
         else if (As == "span") {
 	        __builder.OpenElement(7, "span");
-	        __builder.AddAttribute(8, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.HandleDropdownToggleClick));
-	        __builder.AddAttribute(9, "title", this.Title);
+	        __builder.AddAttribute(8, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleDropdownToggleClick));
+	        __builder.AddAttribute(9, "title", Title);
 	        __builder.AddAttribute(10, "class", "b-dropdown-toggle " + Class);
 	        __builder.AddAttribute(11, "role", "button");
 	        __builder.AddElementReferenceCapture(12, (__value) => {
-	             this.RefToggle = __value;
+	             RefToggle = __value;
 	         }
 	        );
 	        __builder.AddContent(13, ChildContent);
@@ -45,14 +46,14 @@ public class DropdownToggle : ComponentBase
         } else {
         // Any value of As other than "div" or "span" renders a button.
         __builder.OpenElement(14, "button");
-        __builder.AddAttribute(15, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, this.HandleDropdownToggleClick));
-        __builder.AddAttribute(16, "title", this.Title);
+        __builder.AddAttribute(15, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleDropdownToggleClick));
+        __builder.AddAttribute(16, "title", Title);
         __builder.AddAttribute(17, "class", "b-dropdown-toggle " + ButtonClassNames());
         __builder.AddAttribute(18, "role", "button");
         // type="button" keeps the toggle from submitting an enclosing form.
         __builder.AddAttribute(19, "type", "button");
         __builder.AddElementReferenceCapture(20, (__value) => {
-         this.RefToggle = __value;
+         RefToggle = __value;
      }
         );
         __builder.AddContent(21, ChildContent);

@@ -3,6 +3,7 @@ using System.Linq;
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
+using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using System.ComponentModel.DataAnnotations;
 
@@ -15,7 +16,7 @@ namespace Jalbetia.UI.Components;
 public class FormCheck : InputBase<bool>
 {
 	#pragma warning disable 1998
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		__builder.OpenElement(0, "label");
 		// CssClass comes from InputBase and carries the field's validation-state classes.
@@ -24,19 +25,19 @@ public class FormCheck : InputBase<bool>
         __builder.AddAttribute(3, "class", "b-form-check-input");
         // OnInput only notifies the caller. The bound value changes through the onchange binder
         // below.
-        __builder.AddAttribute(4, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.OnInput));
-        __builder.AddAttribute(5, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnBlur));
-        __builder.AddAttribute(6, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnFocus));
-        __builder.AddAttribute(7, "checked", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
-        __builder.AddAttribute(8, "id", this.Id);
-        __builder.AddAttribute(9, "disabled", this.Disabled);
-        __builder.AddAttribute(10, "name", this.Name);
-        __builder.AddAttribute(11, "style", this.Style);
+        __builder.AddAttribute(4, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+        __builder.AddAttribute(5, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+        __builder.AddAttribute(6, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
+        __builder.AddAttribute(7, "checked", BindConverter.FormatValue(CurrentValue));
+        __builder.AddAttribute(8, "id", Id);
+        __builder.AddAttribute(9, "disabled", Disabled);
+        __builder.AddAttribute(10, "name", Name);
+        __builder.AddAttribute(11, "style", Style);
         __builder.AddAttribute(12, "type", GetInputType());
-        __builder.AddAttribute(13, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
+        __builder.AddAttribute(13, "value", BindConverter.FormatValue(CurrentValue));
         // The new value goes straight to CurrentValue, which notifies the EditContext of the
         // change.
-        __builder.AddAttribute(14, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => this.CurrentValue = __value, this.CurrentValue));
+        __builder.AddAttribute(14, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
         __builder.SetUpdatesAttributeName("checked");
         __builder.CloseElement();
         __builder.AddMarkupContent(15, "\r\n\t");

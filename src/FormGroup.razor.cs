@@ -1,5 +1,6 @@
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 using System.Collections.Generic;
 
 namespace Jalbetia.UI.Components;
@@ -11,7 +12,7 @@ namespace Jalbetia.UI.Components;
 public class FormGroup : ComponentBase
 {
 	#pragma warning disable 1998
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		__builder.OpenElement(0, "div");
         __builder.AddAttribute(1, "id", Id);

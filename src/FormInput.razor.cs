@@ -3,6 +3,7 @@ using System.Linq;
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
+using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using System.ComponentModel.DataAnnotations;
 
@@ -14,7 +15,7 @@ namespace Jalbetia.UI.Components;
 /// </summary>
 public class FormInput : InputBase<string>
 {
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		// Exactly one of the three blocks runs: floating label, outer label, or a bare input when
 		// Label is null, empty or whitespace. Each block has its own sequence-number range so the
@@ -26,26 +27,26 @@ public class FormInput : InputBase<string>
         	__builder.AddAttribute(3, "class", "b-form-control " + Class + " " + CssClass);
         	// OnInput fires on each keystroke but does not change the bound value. Only the
         	// onchange binder updates CurrentValue.
-        	__builder.AddAttribute(4, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.OnInput));
-        	__builder.AddAttribute(5, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnBlur));
-        	__builder.AddAttribute(6, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnFocus));
-        	__builder.AddAttribute(7, "id", this.Id);
+        	__builder.AddAttribute(4, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+        	__builder.AddAttribute(5, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+        	__builder.AddAttribute(6, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
+        	__builder.AddAttribute(7, "id", Id);
         	// A null or false Disabled omits the attribute, and true renders it. The same holds
         	// for readonly.
-        	__builder.AddAttribute(8, "disabled", this.Disabled);
+        	__builder.AddAttribute(8, "disabled", Disabled);
         	// Min, Max, MinLength and MaxLength pass through as strings. A null value leaves the
         	// attribute off the element.
-        	__builder.AddAttribute(9, "min", this.Min);
-        	__builder.AddAttribute(10, "minlength", this.MinLength);
-        	__builder.AddAttribute(11, "max", this.Max);
-        	__builder.AddAttribute(12, "maxlength", this.MaxLength);
-        	__builder.AddAttribute(13, "name", this.Name);
-        	__builder.AddAttribute(14, "placeholder", this.Placeholder);
-        	__builder.AddAttribute(15, "readonly", this.ReadOnly);
-        	__builder.AddAttribute(16, "style", this.Style);
-        	__builder.AddAttribute(17, "type", this.Type);
-        	__builder.AddAttribute(18, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
-        	__builder.AddAttribute(19, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => this.CurrentValue = __value, this.CurrentValue));
+        	__builder.AddAttribute(9, "min", Min);
+        	__builder.AddAttribute(10, "minlength", MinLength);
+        	__builder.AddAttribute(11, "max", Max);
+        	__builder.AddAttribute(12, "maxlength", MaxLength);
+        	__builder.AddAttribute(13, "name", Name);
+        	__builder.AddAttribute(14, "placeholder", Placeholder);
+        	__builder.AddAttribute(15, "readonly", ReadOnly);
+        	__builder.AddAttribute(16, "style", Style);
+        	__builder.AddAttribute(17, "type", Type);
+        	__builder.AddAttribute(18, "value", BindConverter.FormatValue(CurrentValue));
+        	__builder.AddAttribute(19, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
         	// This tells the renderer that the onchange handler updates "value", keeping its tree
         	// in step with what the user typed.
         	__builder.SetUpdatesAttributeName("value");
@@ -75,22 +76,22 @@ public class FormInput : InputBase<string>
             __builder.AddMarkupContent(30, "\r\n\t\t");
         	__builder.OpenElement(31, "input");
         	__builder.AddAttribute(32, "class", "b-form-control " + Class + " " + CssClass);
-        	__builder.AddAttribute(33, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.OnInput));
-        	__builder.AddAttribute(34, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnBlur));
-        	__builder.AddAttribute(35, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnFocus));
-        	__builder.AddAttribute(36, "id", this.Id);
-            __builder.AddAttribute(37, "disabled", this.Disabled);
-        	__builder.AddAttribute(38, "min", this.Min);
-        	__builder.AddAttribute(39, "minlength", this.MinLength);
-        	__builder.AddAttribute(40, "max", this.Max);
-        	__builder.AddAttribute(41, "maxlength", this.MaxLength);
-        	__builder.AddAttribute(42, "name", this.Name);
-        	__builder.AddAttribute(43, "placeholder", this.Placeholder);
-        	__builder.AddAttribute(44, "readonly", this.ReadOnly);
-        	__builder.AddAttribute(45, "style", this.Style);
-        	__builder.AddAttribute(46, "type", this.Type);
-        	__builder.AddAttribute(47, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
-        	__builder.AddAttribute(48, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => this.CurrentValue = __value, this.CurrentValue));
+        	__builder.AddAttribute(33, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+        	__builder.AddAttribute(34, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+        	__builder.AddAttribute(35, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
+        	__builder.AddAttribute(36, "id", Id);
+            __builder.AddAttribute(37, "disabled", Disabled);
+        	__builder.AddAttribute(38, "min", Min);
+        	__builder.AddAttribute(39, "minlength", MinLength);
+        	__builder.AddAttribute(40, "max", Max);
+        	__builder.AddAttribute(41, "maxlength", MaxLength);
+        	__builder.AddAttribute(42, "name", Name);
+        	__builder.AddAttribute(43, "placeholder", Placeholder);
+        	__builder.AddAttribute(44, "readonly", ReadOnly);
+        	__builder.AddAttribute(45, "style", Style);
+        	__builder.AddAttribute(46, "type", Type);
+        	__builder.AddAttribute(47, "value", BindConverter.FormatValue(CurrentValue));
+        	__builder.AddAttribute(48, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
         	__builder.SetUpdatesAttributeName("value");
         	__builder.CloseElement();
         	__builder.CloseElement();
@@ -100,22 +101,22 @@ public class FormInput : InputBase<string>
         {
         	__builder.OpenElement(49, "input");
         	__builder.AddAttribute(50, "class", "b-form-control " + Class + " " + CssClass);
-        	__builder.AddAttribute(51, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.ChangeEventArgs>(this, this.OnInput));
-        	__builder.AddAttribute(52, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnBlur));
-        	__builder.AddAttribute(53, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, this.OnFocus));
-        	__builder.AddAttribute(54, "id", this.Id);
-            __builder.AddAttribute(55, "disabled", this.Disabled);
-        	__builder.AddAttribute(56, "min", this.Min);
-        	__builder.AddAttribute(57, "minlength", this.MinLength);
-        	__builder.AddAttribute(58, "max", this.Max);
-        	__builder.AddAttribute(59, "maxlength", this.MaxLength);
-        	__builder.AddAttribute(60, "name", this.Name);
-        	__builder.AddAttribute(61, "placeholder", this.Placeholder);
-        	__builder.AddAttribute(62, "readonly", this.ReadOnly);
-        	__builder.AddAttribute(63, "style", this.Style);
-        	__builder.AddAttribute(64, "type", this.Type);
-        	__builder.AddAttribute(65, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(this.CurrentValue));
-        	__builder.AddAttribute(66, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => this.CurrentValue = __value, this.CurrentValue));
+        	__builder.AddAttribute(51, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+        	__builder.AddAttribute(52, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+        	__builder.AddAttribute(53, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
+        	__builder.AddAttribute(54, "id", Id);
+            __builder.AddAttribute(55, "disabled", Disabled);
+        	__builder.AddAttribute(56, "min", Min);
+        	__builder.AddAttribute(57, "minlength", MinLength);
+        	__builder.AddAttribute(58, "max", Max);
+        	__builder.AddAttribute(59, "maxlength", MaxLength);
+        	__builder.AddAttribute(60, "name", Name);
+        	__builder.AddAttribute(61, "placeholder", Placeholder);
+        	__builder.AddAttribute(62, "readonly", ReadOnly);
+        	__builder.AddAttribute(63, "style", Style);
+        	__builder.AddAttribute(64, "type", Type);
+        	__builder.AddAttribute(65, "value", BindConverter.FormatValue(CurrentValue));
+        	__builder.AddAttribute(66, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
         	__builder.SetUpdatesAttributeName("value");
         	__builder.CloseElement();
 		}

@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 
 namespace Jalbetia.UI.Components;
 
@@ -9,7 +10,7 @@ namespace Jalbetia.UI.Components;
 public class FormLabel : ComponentBase
 {
 	#pragma warning disable 1998
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		__builder.OpenElement(0, "label");
         __builder.AddAttribute(1, "class", "b-form-label " + Class);

@@ -1,6 +1,7 @@
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
+using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using System;
@@ -90,7 +91,7 @@ namespace Jalbetia.UI.Components
 		/// branch has its own fixed sequence numbers, so the diff treats a change of branch as new
 		/// elements. Keep the numbers unique and constant when editing.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 			// The floating layout puts the select before its label inside one wrapper and links
 			// them only through for and Id, so Id must be set for the label to point at the
@@ -106,9 +107,9 @@ namespace Jalbetia.UI.Components
 				// Handlers are attached even when the parent passes none, and an unset callback
 				// does nothing when invoked. Passing this as receiver re-renders this component
 				// after the handler runs.
-				builder.AddAttribute(4, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				builder.AddAttribute(5, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				builder.AddAttribute(6, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(4, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(5, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(6, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
 				builder.AddAttribute(7, "id", Id);
 				// A null attribute value is left out. A bool renders as a bare attribute when true
 				// and is left out when false, so an unset Disabled or ReadOnly adds nothing.
@@ -122,11 +123,11 @@ namespace Jalbetia.UI.Components
 				builder.AddAttribute(15, "placeholder", Placeholder);
 				builder.AddAttribute(16, "readonly", ReadOnly);
 				builder.AddAttribute(17, "style", Style);
-				builder.AddAttribute(18, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(18, "value", BindConverter.FormatValue(CurrentValue));
 				// The binder writes CurrentValue directly, which notifies the EditContext of the
 				// field change and raises ValueChanged. The oninput handler above still fires
 				// separately for OnInput.
-				builder.AddAttribute(19, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.AddAttribute(19, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
 				// Marks the onchange handler as the one that updates "value", so the renderer
 				// keeps the DOM value and the tracked value in step.
 				builder.SetUpdatesAttributeName("value");
@@ -155,9 +156,9 @@ namespace Jalbetia.UI.Components
 				builder.AddMarkupContent(31, "\r\n\t\t\t");
 				builder.OpenElement(32, "select");
 				builder.AddAttribute(33, "class", "b-form-control " + Class + " " + CssClass);
-				builder.AddAttribute(34, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				builder.AddAttribute(35, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				builder.AddAttribute(36, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(34, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(35, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(36, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
 				builder.AddAttribute(37, "id", Id);
 				builder.AddAttribute(38, "disabled", Disabled);
 				builder.AddAttribute(39, "min", Min);
@@ -169,8 +170,8 @@ namespace Jalbetia.UI.Components
 				builder.AddAttribute(45, "placeholder", Placeholder);
 				builder.AddAttribute(46, "readonly", ReadOnly);
 				builder.AddAttribute(47, "style", Style);
-				builder.AddAttribute(48, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
-				builder.AddAttribute(49, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.AddAttribute(48, "value", BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(49, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
 				builder.SetUpdatesAttributeName("value");
 				builder.AddContent(50, ChildContent);
 				builder.CloseElement();
@@ -183,9 +184,9 @@ namespace Jalbetia.UI.Components
 
 				builder.OpenElement(51, "select");
 				builder.AddAttribute(52, "class", "b-form-control " + Class + " " + CssClass);
-				builder.AddAttribute(53, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				builder.AddAttribute(54, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				builder.AddAttribute(55, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(53, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(54, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(55, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
 				builder.AddAttribute(56, "id", Id);
 				builder.AddAttribute(57, "disabled", Disabled);
 				builder.AddAttribute(58, "min", Min);
@@ -197,8 +198,8 @@ namespace Jalbetia.UI.Components
 				builder.AddAttribute(64, "placeholder", Placeholder);
 				builder.AddAttribute(65, "readonly", ReadOnly);
 				builder.AddAttribute(66, "style", Style);
-				builder.AddAttribute(67, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
-				builder.AddAttribute(68, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.AddAttribute(67, "value", BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(68, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
 				builder.SetUpdatesAttributeName("value");
 				builder.AddContent(69, ChildContent);
 				builder.CloseElement();

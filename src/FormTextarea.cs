@@ -1,6 +1,7 @@
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
+using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 using System;
@@ -76,7 +77,7 @@ namespace Jalbetia.UI.Components
 		/// Two branches with separate sequence numbers. Keep each number unique and constant so the
 		/// diff stays stable.
 		/// </summary>
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 			if (!string.IsNullOrWhiteSpace(Label))
 			{
@@ -92,9 +93,9 @@ namespace Jalbetia.UI.Components
 				builder.OpenElement(6, "textarea");
 				// CssClass adds the EditContext validation state after the caller's Class.
 				builder.AddAttribute(7, "class", "b-form-control " + Class + " " + CssClass);
-				builder.AddAttribute(8, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				builder.AddAttribute(9, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				builder.AddAttribute(10, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(8, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(9, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(10, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
 				builder.AddAttribute(11, "id", Id);
 				builder.AddAttribute(12, "disabled", Disabled);
 				builder.AddAttribute(13, "minlength", MinLength);
@@ -106,10 +107,10 @@ namespace Jalbetia.UI.Components
 				// browser default applies.
 				builder.AddAttribute(18, "rows", Rows);
 				builder.AddAttribute(19, "style", Style);
-				builder.AddAttribute(20, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(20, "value", BindConverter.FormatValue(CurrentValue));
 				// Writes CurrentValue directly, which raises ValueChanged and notifies the
 				// EditContext. SetUpdatesAttributeName keeps the DOM value in step.
-				builder.AddAttribute(21, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.AddAttribute(21, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
 				builder.SetUpdatesAttributeName("value");
 				builder.CloseElement();
 				builder.CloseElement();
@@ -120,9 +121,9 @@ namespace Jalbetia.UI.Components
 				/// Without label
 				builder.OpenElement(22, "textarea");
 				builder.AddAttribute(23, "class", "b-form-control " + Class + " " + CssClass);
-				builder.AddAttribute(35, "oninput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.ChangeEventArgs>(this, OnInput));
-				builder.AddAttribute(36, "onblur", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnBlur));
-				builder.AddAttribute(37, "onfocus", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.FocusEventArgs>(this, OnFocus));
+				builder.AddAttribute(35, "oninput", EventCallback.Factory.Create<ChangeEventArgs>(this, OnInput));
+				builder.AddAttribute(36, "onblur", EventCallback.Factory.Create<FocusEventArgs>(this, OnBlur));
+				builder.AddAttribute(37, "onfocus", EventCallback.Factory.Create<FocusEventArgs>(this, OnFocus));
 				builder.AddAttribute(24, "id", Id);
 				builder.AddAttribute(25, "disabled", Disabled);
 				builder.AddAttribute(26, "minlength", MinLength);
@@ -132,8 +133,8 @@ namespace Jalbetia.UI.Components
 				builder.AddAttribute(30, "readonly", ReadOnly);
 				builder.AddAttribute(31, "rows", Rows);
 				builder.AddAttribute(32, "style", Style);
-				builder.AddAttribute(33, "value", Microsoft.AspNetCore.Components.BindConverter.FormatValue(CurrentValue));
-				builder.AddAttribute(34, "onchange", Microsoft.AspNetCore.Components.EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
+				builder.AddAttribute(33, "value", BindConverter.FormatValue(CurrentValue));
+				builder.AddAttribute(34, "onchange", EventCallback.Factory.CreateBinder(this, __value => CurrentValue = __value, CurrentValue));
 				builder.SetUpdatesAttributeName("value");
 				builder.CloseElement();
 

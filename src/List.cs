@@ -1,5 +1,6 @@
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 using System.Collections.Generic;
 
 namespace Jalbetia.UI.Components
@@ -53,7 +54,7 @@ namespace Jalbetia.UI.Components
 			}
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 
 			if (As == "ul") {

@@ -1,5 +1,7 @@
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
+using Microsoft.AspNetCore.Components.Routing;
 using System;
 
 namespace Jalbetia.UI.Components
@@ -49,14 +51,14 @@ namespace Jalbetia.UI.Components
 			return classNames;
 		}
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 
 			if (As == Types.Label && Href == null)
 			{
 				builder.OpenElement(0, "label");
 				builder.AddAttribute(1, "class", ClassNames());
-				builder.AddAttribute(2, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+				builder.AddAttribute(2, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
 				builder.AddContent(3, ChildContent);
 				builder.CloseElement();
 			}
@@ -67,7 +69,7 @@ namespace Jalbetia.UI.Components
 				{
 					builder.OpenElement(4, "button");
 					builder.AddAttribute(5, "class", ClassNames());
-					builder.AddAttribute(6, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+					builder.AddAttribute(6, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
 					// Without type="button" the browser default is submit, which would submit an
 					// enclosing form on click.
 					builder.AddAttribute(7, "type", "button");
@@ -80,12 +82,12 @@ namespace Jalbetia.UI.Components
 					{
 						// NavLink renders an anchor and adds its own active class when Href
 						// matches the current address, on top of ClassNames.
-						builder.OpenComponent<Microsoft.AspNetCore.Components.Routing.NavLink>(9);
+						builder.OpenComponent<NavLink>(9);
 						builder.AddAttribute(10, "href", Href);
 						builder.AddAttribute(11, "target", Target);
 						builder.AddAttribute(12, "class", ClassNames());
-						builder.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
-						builder.AddAttribute(14, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) =>
+						builder.AddAttribute(13, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
+						builder.AddAttribute(14, "ChildContent", (RenderFragment)((__builder2) =>
 						{
 							__builder2.AddContent(15, ChildContent);
 						}));
@@ -96,7 +98,7 @@ namespace Jalbetia.UI.Components
 						// Fallback when As is "li" or any value not matched above.
 						builder.OpenElement(16, "li");
 						builder.AddAttribute(17, "class", ClassNames());
-						builder.AddAttribute(18, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+						builder.AddAttribute(18, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
 						builder.AddContent(19, ChildContent);
 						builder.CloseElement();
 					}

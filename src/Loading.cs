@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 using Jalbetia.UI.Shared;
 
 namespace Jalbetia.UI.Components
@@ -24,7 +25,7 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public Sizes? Size { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 			builder.OpenElement(0, "div");
 			builder.AddAttribute(1, "class", ClassNames());

@@ -1,5 +1,6 @@
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 
 namespace Jalbetia.UI.Components
 {
@@ -33,9 +34,9 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public bool? Overlap { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
-				builder.OpenComponent<Jalbetia.UI.Components.ModalContainer>(0);
+				builder.OpenComponent<ModalContainer>(0);
 				builder.AddAttribute(1, "Class", Class);
 				builder.AddAttribute(2, "Overlap", Overlap);
 				builder.AddAttribute(3, "CloseButton", CloseButton);
@@ -43,8 +44,8 @@ namespace Jalbetia.UI.Components
 				builder.AddAttribute(5, "Show", Show);
 				builder.AddAttribute(6, "Size", Size);
 				// Created with this as receiver so Modal re-renders after OnHide runs.
-				builder.AddAttribute(7, "OnHide", Microsoft.AspNetCore.Components.EventCallback.Factory.Create(this, OnHide));
-				builder.AddAttribute(8, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
+				builder.AddAttribute(7, "OnHide", EventCallback.Factory.Create(this, OnHide));
+				builder.AddAttribute(8, "ChildContent", (RenderFragment)((__builder2) => {
 					__builder2.AddContent(9, ChildContent);
 				}
 				));

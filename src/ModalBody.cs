@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 
 namespace Jalbetia.UI.Components
 {
@@ -9,7 +10,7 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public string Class { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 			builder.OpenElement(0, "div");
 			// A null Class leaves a trailing space, giving "b-modal-body ".

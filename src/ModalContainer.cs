@@ -1,5 +1,7 @@
 using Jalbetia.UI.Shared;
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.AspNetCore.Components.Web;
 
 namespace Jalbetia.UI.Components
 {
@@ -33,7 +35,7 @@ namespace Jalbetia.UI.Components
 		[Parameter]
 		public bool? Overlap { get; set; }
 
-		protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder builder)
+		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 			if (Show == true)
 			{
@@ -43,7 +45,7 @@ namespace Jalbetia.UI.Components
 				builder.AddAttribute(3, "aria-modal", "true");
 				builder.OpenElement(4, "div");
 				builder.AddAttribute(5, "class", "b-modal-backdrop");
-				builder.AddAttribute(6, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HandleBackdropClick));
+				builder.AddAttribute(6, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleBackdropClick));
 				builder.CloseElement();
 				builder.OpenElement(7, "div");
 				builder.AddAttribute(8, "class", "b-modal-dialog");
@@ -53,7 +55,7 @@ namespace Jalbetia.UI.Components
 					builder.AddAttribute(10, "type", "button");
 					builder.AddAttribute(11, "class", "b-modal-close");
 					builder.AddAttribute(12, "aria-label", "Close");
-					builder.AddAttribute(13, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnHide));
+					builder.AddAttribute(13, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnHide));
 					builder.AddMarkupContent(14, "&times;");
 					builder.CloseElement();
 				}

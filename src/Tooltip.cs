@@ -1,4 +1,6 @@
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
+using Microsoft.AspNetCore.Components.Web;
 using Microsoft.JSInterop;
 
 namespace Jalbetia.UI.Components;
@@ -33,16 +35,16 @@ public class Tooltip : ComponentBase, IAsyncDisposable
     [Parameter]
     public string Placement { get; set; } = "top";
     
-    protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+    protected override void BuildRenderTree(RenderTreeBuilder __builder)
     {
         __builder.OpenElement(0, "button");
         __builder.AddAttribute(1, "aria-describedby", TooltipId);
-        __builder.AddAttribute(2, "onmouseover", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, ShowTooltip));
-        __builder.AddAttribute(3, "onmouseout", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HideTooltip));
+        __builder.AddAttribute(2, "onmouseover", EventCallback.Factory.Create<MouseEventArgs>(this, ShowTooltip));
+        __builder.AddAttribute(3, "onmouseout", EventCallback.Factory.Create<MouseEventArgs>(this, HideTooltip));
         __builder.AddAttribute(4, "type", "button");
         // This reference is the button, not the tooltip. It is passed to JS as the anchor the
         // tooltip is positioned against.
-        __builder.AddElementReferenceCapture(5, new System.Action<Microsoft.AspNetCore.Components.ElementReference>((__value) => {
+        __builder.AddElementReferenceCapture(5, new System.Action<ElementReference>((__value) => {
             RefContent = __value;
         }
         ));
@@ -54,7 +56,7 @@ public class Tooltip : ComponentBase, IAsyncDisposable
         __builder.AddAttribute(10, "class", ClassNames());
         __builder.AddAttribute(17, "id", TooltipId);
         __builder.AddAttribute(18, "style", Style);
-        __builder.AddElementReferenceCapture(11, new System.Action<Microsoft.AspNetCore.Components.ElementReference>((__value) => {
+        __builder.AddElementReferenceCapture(11, new System.Action<ElementReference>((__value) => {
             RefTooltip = __value;
         }
         ));
@@ -62,7 +64,7 @@ public class Tooltip : ComponentBase, IAsyncDisposable
         __builder.AddMarkupContent(13, "\r\n  ");
         __builder.OpenElement(14, "div");
         __builder.AddAttribute(15, "class", "b-tooltip-arrow");
-        __builder.AddElementReferenceCapture(16, new System.Action<Microsoft.AspNetCore.Components.ElementReference>((__value) => {
+        __builder.AddElementReferenceCapture(16, new System.Action<ElementReference>((__value) => {
             RefArrow = __value;
         }
         ));

@@ -90,11 +90,11 @@ public class UniversalMenu : ComponentBase
         __builder.OpenElement(2, "button");
         __builder.AddAttribute(3, "type", "button");
         __builder.AddAttribute(4, "class", "b-universal-menu-icon-container");
-        __builder.AddAttribute(5, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HandleToggle));
+        __builder.AddAttribute(5, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleToggle));
         __builder.AddAttribute(6, "title", "Applications");
-        __builder.OpenComponent<Jalbetia.UI.Components.Icons.IconApps>(7);
+        __builder.OpenComponent<IconApps>(7);
         __builder.AddAttribute(8, "Size", IconSizes.xl);
-        __builder.AddAttribute(9, "Variant", Jalbetia.UI.Shared.Variants.light);
+        __builder.AddAttribute(9, "Variant", Variants.light);
         __builder.CloseComponent();
         __builder.CloseElement();
         __builder.AddMarkupContent(10, "\r\n\t");
@@ -115,7 +115,7 @@ public class UniversalMenu : ComponentBase
         __builder.AddEventStopPropagationAttribute(13, "onclick", true);
         __builder.OpenElement(14, "div");
         __builder.AddAttribute(15, "class", "b-universal-menu-nested-user-menu-container");
-        __builder.OpenComponent<Jalbetia.UI.Components.UserMenu>(16);
+        __builder.OpenComponent<UserMenu>(16);
         __builder.AddAttribute(17, "ProfileImage", ProfileImage);
         __builder.AddAttribute(18, "FullName", FullName);
         __builder.AddAttribute(19, "Membership", Membership);
@@ -141,7 +141,7 @@ public class UniversalMenu : ComponentBase
         // Rendered after the dropdown as its sibling, not its parent. Clicks that reach it are
         // ones made outside the dropdown, and they close the menu.
         __builder.OpenElement(32, "div");
-        __builder.AddAttribute(33, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, HandleOutsideClick));
+        __builder.AddAttribute(33, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleOutsideClick));
         string classValue4;
         if(IsVisible) 
         {

@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using System;
 using System.Globalization;
@@ -86,7 +87,7 @@ public class Video : ComponentBase
 		return string.Create(CultureInfo.InvariantCulture, $"{top}%");
 	}
 
-	protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+	protected override void BuildRenderTree(RenderTreeBuilder __builder)
     {
         if (!string.IsNullOrEmpty(Src))
         {
@@ -116,20 +117,20 @@ public class Video : ComponentBase
 				__builder.AddAttribute(16, "playsInline", PlaysInline);
 				__builder.AddAttribute(17, "preload", Preload);
 				__builder.AddAttribute(18, "poster", Poster);
-				__builder.AddAttribute(19, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
-				__builder.AddAttribute(20, "onloadeddata", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnLoadedData));
-				__builder.AddAttribute(21, "oncanplay", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnCanPlay));
-				__builder.AddAttribute(22, "onended", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnEnded));
-				__builder.AddAttribute(23, "onerror", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ErrorEventArgs>(this, OnError));
-				__builder.AddAttribute(24, "onloadedmetadata", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnLoadedMetadata));
-				__builder.AddAttribute(25, "onloadstart", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ProgressEventArgs>(this, OnLoadStart));
-				__builder.AddAttribute(26, "onpause", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnPause));
-				__builder.AddAttribute(27, "onplay", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnPlay));
-				__builder.AddAttribute(28, "onplaying", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnPlaying));
-				__builder.AddAttribute(29, "onprogress", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ProgressEventArgs>(this, OnProgress));
-				__builder.AddAttribute(30, "onseeked", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnSeeked));
-				__builder.AddAttribute(31, "onseeking", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<System.EventArgs>(this, OnSeeking));
-				__builder.AddElementReferenceCapture(32, new System.Action<Microsoft.AspNetCore.Components.ElementReference>((__value) =>
+				__builder.AddAttribute(19, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
+				__builder.AddAttribute(20, "onloadeddata", EventCallback.Factory.Create<EventArgs>(this, OnLoadedData));
+				__builder.AddAttribute(21, "oncanplay", EventCallback.Factory.Create<EventArgs>(this, OnCanPlay));
+				__builder.AddAttribute(22, "onended", EventCallback.Factory.Create<EventArgs>(this, OnEnded));
+				__builder.AddAttribute(23, "onerror", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.ErrorEventArgs>(this, OnError));
+				__builder.AddAttribute(24, "onloadedmetadata", EventCallback.Factory.Create<EventArgs>(this, OnLoadedMetadata));
+				__builder.AddAttribute(25, "onloadstart", EventCallback.Factory.Create<ProgressEventArgs>(this, OnLoadStart));
+				__builder.AddAttribute(26, "onpause", EventCallback.Factory.Create<EventArgs>(this, OnPause));
+				__builder.AddAttribute(27, "onplay", EventCallback.Factory.Create<EventArgs>(this, OnPlay));
+				__builder.AddAttribute(28, "onplaying", EventCallback.Factory.Create<EventArgs>(this, OnPlaying));
+				__builder.AddAttribute(29, "onprogress", EventCallback.Factory.Create<ProgressEventArgs>(this, OnProgress));
+				__builder.AddAttribute(30, "onseeked", EventCallback.Factory.Create<EventArgs>(this, OnSeeked));
+				__builder.AddAttribute(31, "onseeking", EventCallback.Factory.Create<EventArgs>(this, OnSeeking));
+				__builder.AddElementReferenceCapture(32, new System.Action<ElementReference>((__value) =>
 				{
 					Ref = __value;
 				}
@@ -163,7 +164,7 @@ public class Video : ComponentBase
 				__builder.AddAttribute(48, "width", Width);
 				__builder.AddAttribute(49, "height", Height);
 				__builder.AddAttribute(50, "frameborder", "0");
-				__builder.AddAttribute(51, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, OnClick));
+				__builder.AddAttribute(51, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
 				__builder.CloseElement();
 				__builder.CloseElement();
 			}
