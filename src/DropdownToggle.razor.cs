@@ -24,10 +24,7 @@ public class DropdownToggle : ComponentBase
         __builder.AddAttribute(2, "title", Title);
         __builder.AddAttribute(3, "class", "b-dropdown-toggle " + Class);
         __builder.AddAttribute(4, "role", "button");
-        __builder.AddElementReferenceCapture(5, (__value) => {
-             RefToggle = __value;
-         }
-        );
+        __builder.AddElementReferenceCapture(5, value => RefToggle = value);
         __builder.AddContent(6, ChildContent);
         __builder.CloseElement();
         }
@@ -37,10 +34,7 @@ public class DropdownToggle : ComponentBase
 	        __builder.AddAttribute(9, "title", Title);
 	        __builder.AddAttribute(10, "class", "b-dropdown-toggle " + Class);
 	        __builder.AddAttribute(11, "role", "button");
-	        __builder.AddElementReferenceCapture(12, (__value) => {
-	             RefToggle = __value;
-	         }
-	        );
+	        __builder.AddElementReferenceCapture(12, value => RefToggle = value);
 	        __builder.AddContent(13, ChildContent);
 	        __builder.CloseElement();
         } else {
@@ -52,10 +46,7 @@ public class DropdownToggle : ComponentBase
         __builder.AddAttribute(18, "role", "button");
         // type="button" keeps the toggle from submitting an enclosing form.
         __builder.AddAttribute(19, "type", "button");
-        __builder.AddElementReferenceCapture(20, (__value) => {
-         RefToggle = __value;
-     }
-        );
+        __builder.AddElementReferenceCapture(20, value => RefToggle = value);
         __builder.AddContent(21, ChildContent);
         __builder.CloseElement();
         }

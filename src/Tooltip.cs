@@ -44,10 +44,7 @@ public class Tooltip : ComponentBase, IAsyncDisposable
         __builder.AddAttribute(4, "type", "button");
         // This reference is the button, not the tooltip. It is passed to JS as the anchor the
         // tooltip is positioned against.
-        __builder.AddElementReferenceCapture(5, new System.Action<ElementReference>((__value) => {
-            RefContent = __value;
-        }
-        ));
+        __builder.AddElementReferenceCapture(5, value => RefContent = value);
         __builder.AddContent(6, ChildContent);
         __builder.CloseElement();
         __builder.AddMarkupContent(7, "\r\n");
@@ -56,18 +53,12 @@ public class Tooltip : ComponentBase, IAsyncDisposable
         __builder.AddAttribute(10, "class", ClassNames());
         __builder.AddAttribute(17, "id", TooltipId);
         __builder.AddAttribute(18, "style", Style);
-        __builder.AddElementReferenceCapture(11, new System.Action<ElementReference>((__value) => {
-            RefTooltip = __value;
-        }
-        ));
+        __builder.AddElementReferenceCapture(11, value => RefTooltip = value);
         __builder.AddContent(12, Title);
         __builder.AddMarkupContent(13, "\r\n  ");
         __builder.OpenElement(14, "div");
         __builder.AddAttribute(15, "class", "b-tooltip-arrow");
-        __builder.AddElementReferenceCapture(16, new System.Action<ElementReference>((__value) => {
-            RefArrow = __value;
-        }
-        ));
+        __builder.AddElementReferenceCapture(16, value => RefArrow = value);
         __builder.CloseElement();
         __builder.CloseElement();
     }

@@ -130,11 +130,7 @@ public class Video : ComponentBase
 				__builder.AddAttribute(29, "onprogress", EventCallback.Factory.Create<ProgressEventArgs>(this, OnProgress));
 				__builder.AddAttribute(30, "onseeked", EventCallback.Factory.Create<EventArgs>(this, OnSeeked));
 				__builder.AddAttribute(31, "onseeking", EventCallback.Factory.Create<EventArgs>(this, OnSeeking));
-				__builder.AddElementReferenceCapture(32, new System.Action<ElementReference>((__value) =>
-				{
-					Ref = __value;
-				}
-                ));
+				__builder.AddElementReferenceCapture(32, value => Ref = value);
 				__builder.OpenElement(33, "source");
 				__builder.AddAttribute(34, "src", Src);
 				// The type is always video/mp4, including for .mov and base64 sources.
