@@ -51,7 +51,6 @@ public class DropdownToggle : ComponentBase
         __builder.CloseElement();
         }
 	}
-	#pragma warning restore 1998
 	[CascadingParameter] public Dropdown DropdownContext { get; set; }
 
 	[Parameter] public string As { get; set; } = "button";

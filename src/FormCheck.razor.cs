@@ -15,7 +15,6 @@ namespace Jalbetia.UI.Components;
 /// </summary>
 public class FormCheck : InputBase<bool>
 {
-	#pragma warning disable 1998
 	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		__builder.OpenElement(0, "label");
@@ -133,5 +132,4 @@ public class FormCheck : InputBase<bool>
 		if (Type == "switch") return "checkbox";
 		return Type;
 	}
-	#pragma warning restore 1998
 }

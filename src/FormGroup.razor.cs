@@ -11,7 +11,6 @@ namespace Jalbetia.UI.Components;
 /// </summary>
 public class FormGroup : ComponentBase
 {
-	#pragma warning disable 1998
 	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		__builder.OpenElement(0, "div");
@@ -21,7 +20,6 @@ public class FormGroup : ComponentBase
         __builder.AddContent(4, ChildContent);
         __builder.CloseElement();
 	}
-	#pragma warning restore 1998
 	[Parameter] public string As { get; set; }
 
 	[Parameter] public string Class { get; set; }

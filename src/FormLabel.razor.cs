@@ -9,7 +9,6 @@ namespace Jalbetia.UI.Components;
 /// </summary>
 public class FormLabel : ComponentBase
 {
-	#pragma warning disable 1998
 	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		__builder.OpenElement(0, "label");
@@ -18,7 +17,6 @@ public class FormLabel : ComponentBase
         __builder.AddContent(3, ChildContent);
         __builder.CloseElement();
 	}
-	#pragma warning restore 1998
 	[Parameter] [EditorRequired] public RenderFragment ChildContent { get; set; }
 
 	[Parameter] public string Class { get; set; }

@@ -9,7 +9,6 @@ namespace Jalbetia.UI.Components;
 /// </summary>
 public class FormRow : ComponentBase
 {
-	#pragma warning disable 1998
 	protected override void BuildRenderTree(RenderTreeBuilder __builder)
 	{
 		__builder.OpenElement(0, "div");
@@ -17,7 +16,6 @@ public class FormRow : ComponentBase
         __builder.AddContent(2, ChildContent);
         __builder.CloseElement();
 	}
-	#pragma warning restore 1998
 	[Parameter] public RenderFragment ChildContent { get; set; }
 
 	[Parameter] public string? Class { get; set; }

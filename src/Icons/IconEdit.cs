@@ -24,7 +24,6 @@ public class IconEdit : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><line fill=\"none\" stroke-linecap=\"butt\" x1=\"6\" x2=\"14\" y1=\"34\" y2=\"42\"></line>\r\n    <line fill=\"none\" stroke-linecap=\"butt\" x1=\"39\" x2=\"31\" y1=\"17\" y2=\"9\"></line>\r\n    <polygon fill=\"none\" points=\"14,42 4,44 6,34 37,3 45,11 \"></polygon></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

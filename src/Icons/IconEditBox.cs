@@ -23,7 +23,6 @@ public class IconEditBox : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><polyline fill=\"none\" points=\"19 9 3 9 3 45 39 45 39 29\"></polyline>\r\n    <polygon fill=\"none\" points=\"23 32 13 35 16 25 38 3 45 10 23 32\"></polygon></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

@@ -23,7 +23,6 @@ public class IconEmail : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><path d=\"M2,21V38a4,4,0,0,0,4,4H42a4,4,0,0,0,4-4V21\" fill=\"none\"></path>\r\n    <path d=\"M46,14V10a4,4,0,0,0-4-4H6a4,4,0,0,0-4,4v4L24,28Z\" fill=\"none\"></path></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

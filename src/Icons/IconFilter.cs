@@ -22,7 +22,6 @@ public class IconFilter : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\" stroke-linejoin=\"miter\" fill=\"none\" stroke-miterlimit=\"10\"><polygon points=\"44 8 28 24 28 38 20 44 20 24 4 8 4 2 44 2 44 8\"></polygon></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

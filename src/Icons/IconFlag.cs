@@ -22,7 +22,6 @@ public class IconFlag : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\" stroke-linejoin=\"miter\"><polyline fill=\"none\" stroke=\"currentColor\" stroke-miterlimit=\"10\" points=\"6,2 42,2 34,14 42,26 6,26 \"></polyline>\r\n\t\t<line fill=\"none\" stroke=\"currentColor\" stroke-miterlimit=\"10\" x1=\"6\" y1=\"2\" x2=\"6\" y2=\"46\"></line></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

@@ -21,7 +21,6 @@ public class IconFolder : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><path d=\"M6,44a4,4,0,0,1-4-4V3H15l4,6H40v3\" fill=\"none\"></path>\r\n    <path d=\"M10,17V40a4,4,0,0,1-4,4H42a4,4,0,0,0,4-4V17Z\" fill=\"none\"></path></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

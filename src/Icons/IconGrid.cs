@@ -22,7 +22,6 @@ public class IconGrid : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><rect height=\"8\" width=\"8\" fill=\"none\" x=\"4\" y=\"4\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"4\" y=\"20\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"4\" y=\"36\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"20\" y=\"4\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"20\" y=\"20\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"20\" y=\"36\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"36\" y=\"4\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"36\" y=\"20\"></rect>\r\n    <rect height=\"8\" width=\"8\" fill=\"none\" x=\"36\" y=\"36\"></rect></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

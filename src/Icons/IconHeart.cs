@@ -21,7 +21,6 @@ public class IconHeart : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><path d=\"M42.485,8.544A12,12,0,0,0,24,10.4,12,12,0,1,0,5.515,25.515L24,44,42.485,25.515A12,12,0,0,0,42.485,8.544Z\" fill=\"none\"></path></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

@@ -22,7 +22,6 @@ public class IconHelp : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><circle cx=\"24\" cy=\"24\" fill=\"none\" r=\"22\"></circle>\r\n    <circle cx=\"24\" cy=\"36\" r=\"1\" stroke=\"none\"></circle>\r\n    <circle cx=\"24\" cy=\"36\" fill=\"none\" r=\"1\"></circle>\r\n    <path d=\"M19,12.176c4.158-1.839,9.54-1.62,11.379,1.356s.568,6.435-2.582,9.1S24,26.9,24,29\" fill=\"none\"></path></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

@@ -22,7 +22,6 @@ public class IconHome : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><rect height=\"8\" width=\"8\" fill=\"none\" x=\"20\" y=\"17\"></rect>\r\n    <polyline fill=\"none\" points=\"2 21 24 3 46 21\" stroke-linecap=\"butt\"></polyline>\r\n    <polyline fill=\"none\" points=\"19 45 19 33 29 33 29 45\" stroke-linecap=\"butt\"></polyline>\r\n    <polyline fill=\"none\" points=\"7 24 7 45 41 45 41 24\"></polyline></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

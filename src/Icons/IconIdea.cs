@@ -23,7 +23,6 @@ public class IconIdea : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><line fill=\"none\" x1=\"2\" x2=\"6\" y1=\"24\" y2=\"24\"></line>\r\n    <line fill=\"none\" x1=\"8.444\" x2=\"11.272\" y1=\"8.444\" y2=\"11.272\"></line>\r\n    <line fill=\"none\" x1=\"24\" x2=\"24\" y1=\"2\" y2=\"6\"></line>\r\n    <line fill=\"none\" x1=\"39.556\" x2=\"36.728\" y1=\"8.444\" y2=\"11.272\"></line>\r\n    <line fill=\"none\" x1=\"46\" x2=\"42\" y1=\"24\" y2=\"24\"></line>\r\n    <path d=\"M36,24 c0-6.627-5.373-12-12-12s-12,5.373-12,12c0,5.223,3.342,9.653,8,11.302V41h8v-5.698C32.658,33.653,36,29.223,36,24z\" fill=\"none\"></path>\r\n    <line fill=\"none\" x1=\"20\" x2=\"28\" y1=\"46\" y2=\"46\"></line></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

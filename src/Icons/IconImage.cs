@@ -21,7 +21,6 @@ public class IconImage : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><rect height=\"40\" width=\"40\" fill=\"none\" x=\"4\" y=\"4\"></rect>\r\n    <polygon fill=\"none\" points=\"10 37 16 26 21 31 29 20 38 37 10 37\"></polygon>\r\n    <circle cx=\"18\" cy=\"14\" fill=\"none\" r=\"4\"></circle></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 

@@ -21,7 +21,6 @@ public class IconInfo : ComponentBase
     __builder.AddMarkupContent(4, "<g stroke-linecap=\"square\"><circle cx=\"24\" cy=\"12\" r=\"1\" stroke=\"none\"></circle>\r\n    <circle cx=\"24\" cy=\"24\" fill=\"none\" r=\"22\"></circle>\r\n    <circle cx=\"24\" cy=\"12\" fill=\"none\" r=\"1\"></circle>\r\n    <line fill=\"none\" x1=\"24\" x2=\"24\" y1=\"19\" y2=\"36\"></line></g>");
     __builder.CloseElement();
   }
-  #pragma warning disable 1998
   [Parameter]
   public IconSizes? Size { get; set; }
 
