@@ -33,11 +33,11 @@ public class Button : ComponentBase
         if (Href != null)
         {
             builder.OpenComponent<NavLink>(0);
-            builder.AddAttribute(1, "href", (object)Href);
-            builder.AddAttribute(2, "target", (object)Target);
-            builder.AddAttribute(3, "class", (object)ClassNames());
-            builder.AddAttribute(4, "id", (object)Id);
-            builder.AddAttribute(5, "onclick", (object)EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
+            builder.AddAttribute(1, "href", Href);
+            builder.AddAttribute(2, "target", Target);
+            builder.AddAttribute(3, "class", ClassNames());
+            builder.AddAttribute(4, "id", Id);
+            builder.AddAttribute(5, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
             builder.AddAttribute(6, "ChildContent", (RenderFragment)(linkBuilder =>
             {
                 // Loading is nullable, and only an explicit true shows the small spinner. The
@@ -45,7 +45,7 @@ public class Button : ComponentBase
                 if (Loading == true)
                 {
                     linkBuilder.OpenComponent<Loading>(7);
-                    linkBuilder.AddAttribute(8, "Size", (object)(Sizes?)Sizes.sm);
+                    linkBuilder.AddAttribute(8, "Size", Sizes.sm);
                     linkBuilder.CloseComponent();
                 }
                 linkBuilder.AddContent(9, ChildContent);
@@ -60,12 +60,12 @@ public class Button : ComponentBase
             builder.AddAttribute(11, "type", Type);
             builder.AddAttribute(12, "class", ClassNames());
             builder.AddAttribute(13, "id", Id);
-            builder.AddAttribute(14, "disabled", (object)Disabled);
+            builder.AddAttribute(14, "disabled", Disabled);
             builder.AddAttribute<MouseEventArgs>(15, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, OnClick));
             if (Loading == true)
             {
                 builder.OpenComponent<Loading>(16);
-                builder.AddAttribute(17, "Size", (object)(Sizes?)Sizes.sm);
+                builder.AddAttribute(17, "Size", Sizes.sm);
                 builder.CloseComponent();
             }
             builder.AddContent(18, ChildContent);
@@ -80,8 +80,6 @@ public class Button : ComponentBase
         var variant = Outlined == null || Outlined == false ? Variant.ToString() : $"outline-{Variant}";
         // Unset parts leave blank segments. The defaults give "b-button primary round" followed by
         // two spaces, because Size and Class are null.
-        var classNames = $"b-button {variant} {(Round is true ? "round" : "")} {Size} {Class}";
-
-        return classNames;
+        return $"b-button {variant} {(Round is true ? "round" : "")} {Size} {Class}";
     }
 }

@@ -94,11 +94,9 @@ public class Dropdown : ComponentBase, IAsyncDisposable
                 // Floating UI core is imported before the DOM module, and the dropdown module
                 // comes last. Only the dropdown module's reference is kept; the others are
                 // released at once, and their scripts stay loaded.
-                await (await JS.InvokeAsync<IJSObjectReference>("import",
-                    Constants.ScriptFloatingUICore)).DisposeAsync();
+                await (await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUICore)).DisposeAsync();
                 await (await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptFloatingUIDom)).DisposeAsync();
-                var task = JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptDropdown);
-                DropdownJS = await task;
+                DropdownJS = await JS.InvokeAsync<IJSObjectReference>("import", Constants.ScriptDropdown);
             }
         }
     }

@@ -105,8 +105,7 @@ public class FormInputNumber<[DynamicallyAccessedMembers(DynamicallyAccessedMemb
     /// <inheritdoc />
     protected override bool TryParseValueFromString(string? value, [MaybeNullWhen(false)] out TValue result, [NotNullWhen(false)] out string? validationErrorMessage)
     {
-        var success = BindConverter.TryConvertTo<TValue>(value, CultureInfo.InvariantCulture, out result);
-        if (success)
+        if (BindConverter.TryConvertTo<TValue>(value, CultureInfo.InvariantCulture, out result))
         {
             validationErrorMessage = null;
             return true;

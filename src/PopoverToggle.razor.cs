@@ -82,15 +82,13 @@ namespace Jalbetia.UI.Components
         private string ButtonClassNames()
         {
             Variants? variant = Variants.primary;
-            Sizes? size = null;
 
             if (Variant.HasValue) variant = Variant;
-            if (Size.HasValue) size = Size;
 
             string variants = Outlined == true ? $"outline-{variant}" : variant.ToString();
 
             return
-                $"b-button {variants} {(Round == true ? "round" : "")} {size} {Class}";
+                $"b-button {variants} {(Round == true ? "round" : "")} {Size} {Class}";
         }
 
         /// <summary>

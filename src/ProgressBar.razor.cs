@@ -50,7 +50,7 @@ namespace Jalbetia.UI.Components
 
             if (nowToDouble <= minToDouble) return minToDouble;
             else if (nowToDouble >= maxToDouble) return maxToDouble;
-            else return Convert.ToDouble(nowToDouble);
+            else return nowToDouble;
         }
 
         /// <summary>

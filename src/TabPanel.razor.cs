@@ -20,7 +20,7 @@ namespace Jalbetia.UI.Components
         /// This is the string "true" for the panels that do not match and null for the matching one,
         /// and a null value removes aria-hidden entirely.
         /// </summary>
-        private string ActiveBool => TabContext?.ActiveKey != EventKey ? true.ToString().ToLower() : null;
+        private string ActiveBool => TabContext?.ActiveKey != EventKey ? "true" : null;
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {

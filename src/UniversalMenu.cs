@@ -99,17 +99,7 @@ public class UniversalMenu : ComponentBase
         __builder.CloseElement();
         __builder.AddMarkupContent(10, "\r\n\t");
         __builder.OpenElement(11, "div");
-        string classValue;
-        if(IsVisible) 
-        {
-            classValue="b-universal-menu-dropdown visible";
-        } 
-        else 
-        {
-            classValue="b-universal-menu-dropdown ";
-        };
-
-        __builder.AddAttribute(12, "class", classValue);
+        __builder.AddAttribute(12, "class", IsVisible ? "b-universal-menu-dropdown visible" : "b-universal-menu-dropdown ");
         // Clicks inside the dropdown, including those on the nested user menu, stop here and do
         // not bubble to enclosing elements.
         __builder.AddEventStopPropagationAttribute(13, "onclick", true);
@@ -142,17 +132,7 @@ public class UniversalMenu : ComponentBase
         // ones made outside the dropdown, and they close the menu.
         __builder.OpenElement(32, "div");
         __builder.AddAttribute(33, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, HandleOutsideClick));
-        string classValue4;
-        if(IsVisible) 
-        {
-            classValue4="b-overlay is-visible";
-        } 
-        else 
-        {
-            classValue4="b-overlay ";
-        };
-
-        __builder.AddAttribute(34, "class", classValue4);
+        __builder.AddAttribute(34, "class", IsVisible ? "b-overlay is-visible" : "b-overlay ");
         __builder.CloseElement();
         __builder.CloseElement();
     }

@@ -83,7 +83,7 @@ public class Video : ComponentBase
     /// </summary>
     private string spacerPaddingTop(int paramWidth, int paramHeight)
     {
-        double top = ((double)paramHeight / (double)paramWidth) * 100;
+        double top = ((double)paramHeight / paramWidth) * 100;
 		return string.Create(CultureInfo.InvariantCulture, $"{top}%");
 	}
 
