@@ -61,32 +61,32 @@ namespace Jalbetia.UI.Components
             if (Bordered)
             {
                 tableClassNames += " b-table-bordered";
-            };
+            }
 
             if (Hover)
             {
                 tableClassNames += $" b-table-hover";
-            };
+            }
 
             if (Size.HasValue)
             {
                 tableClassNames += $" b-table-{Size}";
-            };
+            }
 
             if (Striped)
             {
                 tableClassNames += $" b-table-striped";
-            };
+            }
 
             if (Theme.HasValue)
             {
                 tableClassNames += $" b-table-{Theme}";
-            };
+            }
 
             if (Class != null)
             {
                 tableClassNames += $" {Class}";
-            };
+            }
 
             return tableClassNames;
         }
