@@ -57,7 +57,7 @@ namespace Jalbetia.UI.Components
 		protected override void BuildRenderTree(RenderTreeBuilder builder)
 		{
 
-			if (As == "ul") {
+			if (As == Types.UL) {
 				builder.OpenElement(0, "ul");
 				builder.AddAttribute(1, "class", ClassNames());
 				builder.AddContent(2, ChildContent);
@@ -65,14 +65,14 @@ namespace Jalbetia.UI.Components
 
 			}
 
-			if (As == "ol") {
+			if (As == Types.OL) {
 				builder.OpenElement(3, "ol");
 				builder.AddAttribute(4, "class", ClassNames());
 				builder.AddContent(5, ChildContent);
 				builder.CloseElement();
 			}
 
-			if (As == "div")
+			if (As == Types.DIV)
 			{
 				builder.OpenElement(6, "div");
 				builder.AddAttribute(7, "class", ClassNames());

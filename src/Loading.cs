@@ -44,7 +44,7 @@ namespace Jalbetia.UI.Components
 			}
 			if (Size.HasValue) {
 				// Uses the Sizes member name as written, so the class follows its casing.
-				classNames += $" b-loading-{Size}";
+				classNames += " " + string.Format(CssClass.SizeFormat, Size);
 			}
 			if (Class != null) classNames += " " + Class;
 			return classNames;
