@@ -20,14 +20,14 @@ namespace Jalbetia.UI.Components
         /// This is the string "true" for the panels that do not match and null for the matching one,
         /// and a null value removes aria-hidden entirely.
         /// </summary>
-        private string ActiveBool => TabContext?.ActiveKey != EventKey ? "true" : null;
+        private string AriaHidden => TabContext?.ActiveKey != EventKey ? "true" : null;
 
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
             builder.OpenElement(0, "div");
             builder.AddAttribute(1, "class", "b-tab-panel " + ActiveClass);
             builder.AddAttribute(2, "role", "tabpanel");
-            builder.AddAttribute(3, "aria-hidden", ActiveBool);
+            builder.AddAttribute(3, "aria-hidden", AriaHidden);
             builder.AddElementReferenceCapture(4, value => RefTabPanel = value);
             builder.AddContent(5, ChildContent);
             builder.CloseElement();
