@@ -16,7 +16,7 @@ public class IconEdit : ComponentBase
     __builder.OpenElement(0, "svg");
     // A null nullable enum's ToString gives an empty string, and a null Class adds nothing. With
     // no parameters set, the class is "b-icon" plus trailing spaces, which browsers ignore.
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     __builder.AddMarkupContent(3, "<title>Edit Icon</title>\r\n  ");
     // Coordinates are in the 48-unit viewBox. The butt-capped lines draw the tip and ferrule edges

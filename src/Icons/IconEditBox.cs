@@ -16,7 +16,7 @@ public class IconEditBox : ComponentBase
     // Sequence numbers must stay constant literals in source order so the renderer can diff the
     // tree between renders.
     __builder.OpenElement(0, "svg");
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     __builder.AddMarkupContent(3, "<title>Edit Icon</title>\r\n  ");
     // The box outline is left open between x 19 and y 29, where the pencil overlaps it.

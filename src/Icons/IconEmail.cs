@@ -14,7 +14,7 @@ public class IconEmail : ComponentBase
   protected override void BuildRenderTree(RenderTreeBuilder __builder)
   {
     __builder.OpenElement(0, "svg");
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     // Markup content is inserted raw, not escaped, so this literal must stay well-formed SVG.
     __builder.AddMarkupContent(3, "<title>Email Icon</title>\r\n  ");

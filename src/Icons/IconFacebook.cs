@@ -13,7 +13,7 @@ public class IconFacebook : ComponentBase
   protected override void BuildRenderTree(RenderTreeBuilder __builder)
   {
     __builder.OpenElement(0, "svg");
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     // Stroke width is forced to 0 so any stroke width from the shared icon CSS cannot thicken the
     // filled logo.

@@ -13,7 +13,7 @@ public class IconGrid : ComponentBase
   protected override void BuildRenderTree(RenderTreeBuilder __builder)
   {
     __builder.OpenElement(0, "svg");
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     __builder.AddMarkupContent(3, "<title>Grid Icon</title>\r\n  ");
     // The squares start at 4, 20 and 36 on each axis. That gives 4-unit margins and 8-unit gaps,

@@ -13,7 +13,7 @@ public class IconHelp : ComponentBase
   protected override void BuildRenderTree(RenderTreeBuilder __builder)
   {
     __builder.OpenElement(0, "svg");
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     __builder.AddMarkupContent(3, "<title>Help Icon</title>\r\n  ");
     // The dot is drawn twice. The first copy, with stroke none, is a filled disc. The second, with

@@ -13,7 +13,7 @@ public class IconImage : ComponentBase
   protected override void BuildRenderTree(RenderTreeBuilder __builder)
   {
     __builder.OpenElement(0, "svg");
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     __builder.AddMarkupContent(3, "<title>Image Icon</title>\r\n  ");
     // The frame is 40 units square, placed at (4,4) so it has a 4-unit margin inside the 48-unit

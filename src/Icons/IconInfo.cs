@@ -13,7 +13,7 @@ public class IconInfo : ComponentBase
   protected override void BuildRenderTree(RenderTreeBuilder __builder)
   {
     __builder.OpenElement(0, "svg");
-    __builder.AddAttribute(1, "class", "b-icon " + (Variant.ToString()) + " " + (Size.ToString()) + " " + (Class));
+    __builder.AddAttribute(1, "class", "b-icon " + Variant.ToString() + " " + Size.ToString() + " " + Class);
     __builder.AddAttribute(2, "viewBox", "0 0 48 48");
     __builder.AddMarkupContent(3, "<title>Info Icon</title>\r\n  ");
     // The dot at (24,12) is drawn twice: filled first with stroke none, then as a stroke-only
